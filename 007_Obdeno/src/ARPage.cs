@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public class ARPage : BaseContentPage<ARPageViewModel>
+    {
+        /// <summary>
+        /// The view named "view" must exist before the view model is built.
+        /// </summary>
+        public ARPage()
+        {
+            var arView = this.FindByName<ARView>("view");
+            ViewModel = new ARPageViewModel(arView);
+        }
+    }
+}

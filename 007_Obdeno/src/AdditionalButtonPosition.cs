@@ -1,0 +1,9 @@
+namespace Obdeno
+{
+    public enum AdditionalButtonPosition
+    {
+        Left,
+        CenterRight,
+        Right
+    }
+}

@@ -1,0 +1,24 @@
+using Obdeno.Services;
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public class HomePage : BaseContentPage<HomePageViewModel>
+    {
+        /************************************************************
+        * Constructors
+        ************************************************************/
+
+        public HomePage() : base()
+        {
+            // Tags this page with the source "SHOP".
+            source = "SHOP";
+            // The barcode button goes centre-right; both buttons report the Home search context.
+            AddBarcodeButton(AdobeAnalyticsEventTracker.SearchContext.Home, AdditionalButtonPosition.CenterRight);
+            AddSearchButton(AdobeAnalyticsEventTracker.SearchContext.Home);
+
+            SetTitleViewImage();
+            ViewModel = new HomePageViewModel();
+        }
+    }
+}

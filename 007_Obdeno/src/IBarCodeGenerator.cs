@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public interface IBarCodeGenerator
+    {
+        ImageSource GenerateBarcodeImage(string content);
+    }
+}

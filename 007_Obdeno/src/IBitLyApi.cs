@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace Obdeno
+{
+    public interface IBitLyApi
+    {
+        Task<string> BitLyShortenSharedLongUrl(string longUrl);
+
+    }
+}

@@ -1,0 +1,13 @@
+namespace Obdeno
+{
+    /// <summary>
+    /// Brand-specific image names.
+    /// </summary>
+    public interface IBrandImages
+    {
+        /// <summary>
+        /// Image shown on the onboarding screen.
+        /// </summary>
+        string OnboardingEditImage { get; }
+    }
+}

@@ -1,0 +1,21 @@
+using Obdeno.Services;
+using System;
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public class InboxMessagePage : BaseContentPage<InboxMessagePageViewModel>
+    {
+        /************************************************************
+        * Constructors
+        ************************************************************/
+
+        public InboxMessagePage(string messageId, string messageTitle, DateTime messageSentDate) : base()
+        {
+            // The title and sent date are shown by the title view; only the id goes to the view
+            // model.
+            TitleView = new InboxMessagePageTitleView(messageTitle, messageSentDate);
+            ViewModel = new InboxMessagePageViewModel(messageId);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Obdeno.Services;
+
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public class MorePage : BaseContentPage<MorePageViewModel>
+    {
+        /************************************************************
+        * Constructors
+        ************************************************************/
+
+        public MorePage() : base()
+        {
+            ViewModel = new MorePageViewModel();
+            // Tags the page with the source "MORE", as the Home, Loyalty and My Bag pages do with
+            // their own names.
+            source = "MORE";
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace Obdeno
+{
+	/// <summary>
+	/// Named product feature.
+	/// </summary>
+	[DataContract]
+	public class ObdenoFeature
+	{
+		[DataMember]
+		public string Name { get; set; }
+	}
+}

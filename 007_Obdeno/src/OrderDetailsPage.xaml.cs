@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    /// <summary>
+    /// The order number is passed to the view model, which loads that single order.
+    /// </summary>
+    public class OrderDetailsPage : BaseContentPage<OrderDetailsPageViewModel>
+    {
+        public OrderDetailsPage(string orderNumber)
+        {
+            ViewModel = new OrderDetailsPageViewModel(orderNumber);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+
+namespace Obdeno
+{
+    public class PasswordResetSuccessPage : BaseContentPage<PasswordResetSuccessPageViewModel>
+    {
+        /// <summary>
+        /// The navigation bar is hidden and the page has no other setup.
+        /// </summary>
+        public PasswordResetSuccessPage()
+        {
+            IsNavigationBarVisible = false;
+            ViewModel = new PasswordResetSuccessPageViewModel();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Obdeno
+{
+	/// <summary>
+	/// Resize is 0, so an unset SoftInputMode reads as Resize.
+	/// </summary>
+	public enum SoftInputMode
+	{
+		Resize,
+		AdjustNothing
+	}
+}
