@@ -122,7 +122,7 @@ namespace IO.Branch.Referral {
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener reference is borrowed from the incoming JNI frame, hence DoNotTransfer.
-			global::AndroidNativeBranch.IBranchLinkCreateListener p0 = global::Java.Lang.Object.GetObject<global::AndroidNativeBranch.IBranchLinkCreateListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::IO.Branch.Referral.AndroidNativeBranch.IBranchLinkCreateListener p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.AndroidNativeBranch.IBranchLinkCreateListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.GenerateShortUrl (p0);
 		}
 
@@ -131,7 +131,7 @@ namespace IO.Branch.Referral {
 		/// through when a managed subclass overrides this member.
 		/// </summary>
 		[Register ("generateShortUrl", "(Lio/branch/referral/Branch$BranchLinkCreateListener;)V", "GetGenerateShortUrl_Lio_branch_referral_Branch_BranchLinkCreateListener_Handler")]
-		public virtual unsafe void GenerateShortUrl (global::AndroidNativeBranch.IBranchLinkCreateListener p0)
+		public virtual unsafe void GenerateShortUrl (global::IO.Branch.Referral.AndroidNativeBranch.IBranchLinkCreateListener p0)
 		{
 			const string __id = "generateShortUrl.(Lio/branch/referral/Branch$BranchLinkCreateListener;)V";
 

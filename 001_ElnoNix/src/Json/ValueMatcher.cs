@@ -9,7 +9,7 @@ namespace ElnoNix.Json {
 	/// com/elnonix/json/ValueMatcher
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/elnonix/json/ValueMatcher", DoNotGenerateAcw=true)]
-	public abstract class ValueMatcher : global::Java.Lang.Object, global::ElnoNix.IPredicate, global::ElnoNix.IJsonSerializable {
+	public abstract class ValueMatcher : global::Java.Lang.Object, global::ElnoNix.IPredicate, global::ElnoNix.Json.IJsonSerializable {
 
 		/// <summary>
 		/// Filled by FindClass on first access and reused afterwards, so the class lookup runs
@@ -88,7 +88,7 @@ namespace ElnoNix.Json {
 			// DoNotTransfer is used because JNI owns the references passed into a callback, and
 			// the wrapper must not free them.
 			global::ElnoNix.Json.ValueMatcher __this = global::Java.Lang.Object.GetObject<global::ElnoNix.Json.ValueMatcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ElnoNix.IJsonSerializable p0 = global::Java.Lang.Object.GetObject<global::ElnoNix.IJsonSerializable> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::ElnoNix.Json.IJsonSerializable p0 = global::Java.Lang.Object.GetObject<global::ElnoNix.Json.IJsonSerializable> (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.Apply (p0);
 			return __ret;
 		}
@@ -98,7 +98,7 @@ namespace ElnoNix.Json {
 		/// apply
 		/// </java-name>
 		[Register ("apply", "(Lcom/elnonix/json/JsonSerializable;)Z", "GetApply_Lcom_elnonix_json_JsonSerializable_Handler")]
-		public virtual bool Apply (global::ElnoNix.IJsonSerializable p0)
+		public virtual bool Apply (global::ElnoNix.Json.IJsonSerializable p0)
 		{
 			if (id_apply_Lcom_elnonix_json_JsonSerializable_ == IntPtr.Zero)
 				id_apply_Lcom_elnonix_json_JsonSerializable_ = JNIEnv.GetMethodID (class_ref, "apply", "(Lcom/elnonix/json/JsonSerializable;)Z");
@@ -286,7 +286,7 @@ namespace ElnoNix.Json {
 		/// </summary>
 		bool global::ElnoNix.IPredicate.Apply (global::Java.Lang.Object p0)
 		{
-			return Apply (p0.JavaCast<global::ElnoNix.IJsonSerializable> ());
+			return Apply (p0.JavaCast<global::ElnoNix.Json.IJsonSerializable> ());
 		}
 
 	}

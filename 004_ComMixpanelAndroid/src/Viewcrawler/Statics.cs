@@ -5,14 +5,9 @@ using Com.Mixpanel.Android.Mpmetrics;
 namespace Com.Mixpanel.Android.Viewcrawler
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.mixpanel.android.viewcrawler']/interface[@name='TrackingDebug']"
-    [global::Android.Runtime.Register("com/mixpanel/android/viewcrawler/TrackingDebug", "", "Com.Mixpanel.Android.Viewcrawler.ITrackingDebugInvoker")]
-    public interface ITrackingDebug : global::Android.Runtime.IJavaObject
+    // This piece adds the IJavaObject base; [Register] and reportTrack are in Com.Mixpanel.Android.Viewcrawler.ITrackingDebug.cs.
+    public partial interface ITrackingDebug : global::Android.Runtime.IJavaObject
     {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mixpanel.android.viewcrawler']/interface[@name='TrackingDebug']/method[@name='reportTrack' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register("reportTrack", "(Ljava/lang/String;)V", "GetReportTrack_Ljava_lang_String_Handler:Com.Mixpanel.Android.Viewcrawler.ITrackingDebugInvoker, Mixpanel.Droid")]
-		void ReportTrack(string p0);
-
 	}
 }
 

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace ElnoNix.Iam.Modal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elnonix.iam.modal']/class[@name='ModalAdapter']"
 	[global::Android.Runtime.Register ("com/elnonix/iam/modal/ModalAdapter", DoNotGenerateAcw=true)]
-	public partial class ModalAdapter : global::ElnoNix.Iam.Modal.MediaDisplayAdapter {
+	public partial class ModalAdapter : global::ElnoNix.Iam.MediaDisplayAdapter {
 		/// <summary>
 		/// Cached JNI class handle, filled on first lookup by FindClass and reused after that.
 		/// </summary>

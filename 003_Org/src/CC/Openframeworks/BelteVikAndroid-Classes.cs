@@ -223,7 +223,7 @@ namespace Com.Beltevik
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.beltevik']/interface[@name='SearchController']"
 	[Register ("com/beltevik/SearchController", "", "Com.Beltevik.ISearchControllerInvoker")]
-	public interface ISearchController : global::BelteVikCamera.IBelteVikCameraCallbacks, IJavaObject
+	public interface ISearchController : global::Com.Beltevik.BelteVikCamera.IBelteVikCameraCallbacks, IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.beltevik']/interface[@name='SearchController']/method[@name='onFinderActivated' and count(parameter)=0]"

@@ -125,7 +125,7 @@ namespace Org.Apache.Sanselan.Common
 		protected BinaryFileFunctions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public BinaryFileFunctions ()
+		public unsafe BinaryFileFunctions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// JNI signature of the no-argument Java constructor. It must match the Java side

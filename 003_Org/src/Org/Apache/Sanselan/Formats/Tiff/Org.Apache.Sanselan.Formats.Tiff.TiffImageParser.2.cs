@@ -4,7 +4,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 	/// org/apache/sanselan/formats/tiff/TiffImageParser
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 
 			/// <java-name>

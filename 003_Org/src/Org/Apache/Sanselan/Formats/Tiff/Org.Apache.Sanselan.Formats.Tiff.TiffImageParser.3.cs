@@ -5,7 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	/// <summary>
 	/// This class parses data formated according to the TIFF specification.
 	/// </summary>
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw = true)]
 	public partial class TiffImageParser : ImageParser
 	{
 		public static partial class InterfaceConsts

@@ -6,8 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser
 	{
 		
 		

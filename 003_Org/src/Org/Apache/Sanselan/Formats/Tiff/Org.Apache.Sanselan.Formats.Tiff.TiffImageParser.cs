@@ -5,10 +5,8 @@ using Java.Interop;
 using Java.Lang;
 using Java.IO;
 using Java.Nio;
-using Java.Lang.Reflect;
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		public static partial class InterfaceConsts {
 

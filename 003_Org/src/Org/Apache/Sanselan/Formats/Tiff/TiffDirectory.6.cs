@@ -5,7 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 	/// <java-name>
 	/// org/apache/sanselan/formats/tiff/TiffDirectory
 	/// </java-name>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
 	public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement {
 		/// <java-name>
 		/// org/apache/sanselan/formats/tiff/TiffDirectory$InterfaceConsts

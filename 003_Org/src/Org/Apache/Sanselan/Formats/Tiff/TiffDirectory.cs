@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']"
-    [global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
 	public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement
 	{
 		public static partial class InterfaceConsts

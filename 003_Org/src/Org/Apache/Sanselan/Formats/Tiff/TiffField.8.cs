@@ -7,7 +7,6 @@ using Org.Apache.Sanselan.Formats.Tiff.Fieldtypes;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
-    [global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
     public partial class TiffField : global::Java.Lang.Object {
 
         /// <summary>
@@ -15,7 +14,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
         /// reads the Java static field afresh on every call and wraps the result, so callers that
         /// use a value in a loop should hold on to it rather than read the property repeatedly.
         /// </summary>
-        public static class InterfaceConsts {
+        public static partial class InterfaceConsts {
             [Register("TIFF_DIRECTORY_ROOT")]
             public static TiffDirectoryConstantsExifDirectoryType TiffDirectoryRoot {
                 get {

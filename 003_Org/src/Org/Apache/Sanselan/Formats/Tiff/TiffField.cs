@@ -11,6 +11,9 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		/// the Java class.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/sanselan/formats/tiff/TiffField", typeof (TiffField));
+		static Delegate cb_getIntArrayValue;
+		static Delegate cb_getOversizeValueElement;
+		static Delegate cb_setOversizeValue_arrayB;
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/method[@name='getIntArrayValue' and count(parameter)=0]"

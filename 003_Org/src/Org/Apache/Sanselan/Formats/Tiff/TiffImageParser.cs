@@ -3,12 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		/// <summary>
 		/// Creates a new Java TiffImageParser through its no-argument constructor. The base is
 		/// given a zero handle so no Java object is bound yet; the body decides whether one has to

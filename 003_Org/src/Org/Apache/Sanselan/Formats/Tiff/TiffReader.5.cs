@@ -3,14 +3,13 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
     // Metadata for the class TiffReader
-    [global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
     public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
         /// <summary>
         /// Static holder for tag definitions that live as static fields on the Java TiffReader
         /// class. Nothing is cached on the managed side, so every property read goes through JNI to
         /// the Java runtime.
         /// </summary>
-        public static class InterfaceConsts {
+        public static partial class InterfaceConsts {
             // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffReader']/field[@name='EXIF_TAG_REDUCTION_MATRIX_1']"
             [global::Android.Runtime.Register ("EXIF_TAG_REDUCTION_MATRIX_1")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix1 {

@@ -2,7 +2,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser
 	{
 		public static partial class InterfaceConsts {

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 
-[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffReader']/interface[@name='Listener']"
@@ -280,7 +279,7 @@ public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileP
 	/// lookup string is the Java field name, a dot, then the JNI type descriptor. The name must
 	/// match the Register attribute and the Java field exactly.
 	/// </summary>
-	public static class InterfaceConsts {
+	public static partial class InterfaceConsts {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffReader']/field[@name='TIFF_TAG_PAGE_NUMBER']"
 		[Register ("TIFF_TAG_PAGE_NUMBER")]

@@ -35,7 +35,7 @@ namespace Org.Apache.Sanselan.Formats.Jpeg.Segments {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg.segments']/class[@name='SOSSegment']/method[@name='getDescription' and count(parameter)=0]"
-		public override string? Description {
+		public override unsafe string? Description {
 			[Register ("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
 			get {
 				const string __id = "getDescription.()Ljava/lang/String;";

@@ -5,7 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
     using Android.Runtime;
     using Org.Apache.Sanselan.Common;
     using Org.Apache.Sanselan.Formats.Tiff.Constants;
-    using Java.Nio.Charset;
     
 #pragma warning disable 1591
 

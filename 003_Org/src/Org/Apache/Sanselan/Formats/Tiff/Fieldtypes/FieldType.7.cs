@@ -4,7 +4,6 @@ using TagInfo = Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
-	[Register("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw = true)]
 	public abstract partial class FieldType : Org.Apache.Sanselan.Common.BinaryFileFunctions
 	{
 		public static partial class InterfaceConsts

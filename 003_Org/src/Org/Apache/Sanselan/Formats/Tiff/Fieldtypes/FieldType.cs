@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
-    [global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
     public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions {
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='length']"
         [global::Android.Runtime.Register ("length")]

@@ -10,7 +10,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 		/// `_members` table of the enclosing FieldType to resolve fields, so this nested class
 		/// cannot be moved out of FieldType without changing that lookup.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			/// <summary>
 			/// The name in Register must match the Java field name used in the lookup string below.
 			/// Renaming the C# property is fine, but changing either string breaks the binding.

@@ -2,7 +2,6 @@ using Android.Runtime;
 using System;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-    [global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
     public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 
   public static partial class InterfaceConsts {

@@ -3,7 +3,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <java-name>
 	/// org/apache/sanselan/formats/tiff/write/TiffImageWriterBase
 	/// </java-name>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 			/// <java-name>

@@ -1,6 +1,5 @@
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputSet", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object
 	{
 

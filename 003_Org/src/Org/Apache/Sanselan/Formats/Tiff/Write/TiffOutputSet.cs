@@ -3,7 +3,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	/// <java-name>
 	/// org/apache/sanselan/formats/tiff/write/TiffOutputSet
 	/// </java-name>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputSet", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object
 	{
 		public static partial class InterfaceConsts

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+
+namespace ElnoNix.Iam.Banner {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.elnonix.iam.banner']/class[@name='Timer']"
+	/// <summary>
+	/// The display timer of a banner, returned by BannerFragment.Timer.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/elnonix/iam/banner/Timer", DoNotGenerateAcw=true)]
+	public partial class Timer : global::Java.Lang.Object {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/elnonix/iam/banner/Timer", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Timer); }
+		}
+
+		protected Timer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
