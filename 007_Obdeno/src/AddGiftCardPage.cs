@@ -1,12 +1,13 @@
 namespace Obdeno
 {
-    public class AddGiftCardPage : BaseContentPage<AddGiftCardPageViewModel>
+    public partial class AddGiftCardPage : BaseContentPage<AddGiftCardPageViewModel>
     {
         /// <summary>
         /// The page creates its own view model.
         /// </summary>
         public AddGiftCardPage()
         {
+            InitializeComponent();
             ViewModel = new AddGiftCardPageViewModel();
         }
     }

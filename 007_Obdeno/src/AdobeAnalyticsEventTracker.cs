@@ -330,9 +330,9 @@ namespace Obdeno
                 switch (Gender)
                 {
                     default:
-                    case Gender.Women:
+                    case Gender.Female:
                         return VALUE_GENDER_WOMEN;
-                    case Gender.Men:
+                    case Gender.Male:
                         return VALUE_GENDER_MEN;
                 }
             }

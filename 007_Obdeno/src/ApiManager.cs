@@ -146,14 +146,14 @@ namespace Obdeno
             this.Logging.LogDebug("LOAD IMAGE FROM URL: " + imageUrl);
             // Images and downloads expire 60 days from the call, independent of the configured
             // cache expiry; for example, loading today keeps the entry until 60 days from now.
-            var image = await this.LocalCache.LoadImageFromUrl(imageUrl, expirationTime: DateTimeOffset.Now + IMAGE_CACHE_EXPIRATION);
+            var image = await this.LocalCache.LoadImageFromUrl(imageUrl, absoluteExpiration: DateTimeOffset.Now + IMAGE_CACHE_EXPIRATION);
             return image;
         }
 
         public async Task<byte[]> DownloadContentFromUrl(string url)
         {
             this.Logging.LogDebug("LOAD CONTENT FROM URL: " + url);
-            var image = await this.LocalCache.DownloadUrl(url, expirationTime: DateTimeOffset.Now + IMAGE_CACHE_EXPIRATION);
+            var image = await this.LocalCache.DownloadUrl(url, absoluteExpiration: DateTimeOffset.Now + IMAGE_CACHE_EXPIRATION);
             return image;
         }
 

@@ -1,16 +1,6 @@
 using Akavache;
 using Autofac;
-using Obdeno.Services;
-using Obdeno.Services.Branch;
-using Obdeno.Services.Dialog;
-using Obdeno.Services.Notification;
 using ModernHttpClient;
-using Obdeno.Services.Mixpanel;
-using Obdeno.Services.Onboarding;
-using Obdeno.Services.Tracking;
-using Obdeno.Services.Url;
-using Obdeno.Services.WhatsApp;
-using Obdeno.Utilities;
 using System.Net;
 
 namespace Obdeno

@@ -3,13 +3,14 @@ using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class AskPage : BaseContentPage<AskPageViewModel>
+    public partial class AskPage : BaseContentPage<AskPageViewModel>
     {
         /// <summary>
         /// Hides navigation and swipe-back, so the page closes only through a selection.
         /// </summary>
         public AskPage(AskPageViewModel viewModel)
         {
+            InitializeComponent();
             IsNavigationBarVisible = false;
             HasSwipeBack = false;
             ViewModel = viewModel;

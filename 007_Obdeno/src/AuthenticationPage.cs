@@ -3,13 +3,14 @@ using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class AuthenticationPage : DialogPage<AuthenticationPageViewModel>
+    public partial class AuthenticationPage : DialogPage<AuthenticationPageViewModel>
     {
         /// <summary>
         /// The context is passed through to the view model unchanged.
         /// </summary>
         public AuthenticationPage(AuthenticationContext authenticationContext)
         {
+            InitializeComponent();
             ViewModel = new AuthenticationPageViewModel(authenticationContext);
         }
 

@@ -1,5 +1,4 @@
 using Autofac;
-using Obdeno.Utilities;
 
 namespace Obdeno
 {

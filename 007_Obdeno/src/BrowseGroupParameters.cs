@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using BraderexMobile.Common.Models;
 
 namespace Obdeno
 {

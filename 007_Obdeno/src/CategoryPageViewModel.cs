@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Obdeno.DynamicImageLoading;
 using Xamarin.Forms;
 
 namespace Obdeno
@@ -96,7 +95,7 @@ namespace Obdeno
                 switch (tile.Type)
                 {
                     case SectionTileType.Category:
-                        Analytics.MixpanelEventTracker.Tracker.ShopSubcategoryViewed(category.Name, parentCategories);
+                        MixpanelEventTracker.Tracker.ShopSubcategoryViewed(category.Name, parentCategories);
 
                         // Each level gets its own breadcrumb list, made of the parents plus the
                         // tapped category.
@@ -129,11 +128,11 @@ namespace Obdeno
         {
             if (isSecondLevel)
             {
-                Analytics.MixpanelEventTracker.Tracker.ShopSecondLevelSubcategoryViewed(category.Name, parentCategories);
+                MixpanelEventTracker.Tracker.ShopSecondLevelSubcategoryViewed(category.Name, parentCategories);
             }
             else
             {
-                Analytics.MixpanelEventTracker.Tracker.ShopSubcategoryViewed(category.Name, parentCategories);
+                MixpanelEventTracker.Tracker.ShopSubcategoryViewed(category.Name, parentCategories);
             }
         }
     }

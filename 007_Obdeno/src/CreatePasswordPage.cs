@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class CreatePasswordPage : BaseContentPage<CreatePasswordPageViewModel>
+    public partial class CreatePasswordPage : BaseContentPage<CreatePasswordPageViewModel>
     {
         /// <summary>
         /// Looks up the entry named "_passwordEntry" and passes it to the view model before the
@@ -11,6 +11,7 @@ namespace Obdeno
         /// </summary>
         public CreatePasswordPage(bool isRapid)
         {
+            InitializeComponent();
             var passwordEntry = this.FindByName<ObdenoLabeledEntry>("_passwordEntry");
             ViewModel = new CreatePasswordPageViewModel(passwordEntry, isRapid);
         }

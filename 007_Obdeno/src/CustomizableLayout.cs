@@ -305,7 +305,7 @@ namespace Obdeno
                 var line = i / itemsInLine;
                 var x = column * width;
                 var y = line * height;
-                Layout.LayoutChildIntoBoundingRegion(child, new Rectangle(x, y, itemWidth, itemHeight));
+                Xamarin.Forms.Layout.LayoutChildIntoBoundingRegion(child, new Rectangle(x, y, itemWidth, itemHeight));
             }
 
             isInvalidateLayoutEnabled = true;

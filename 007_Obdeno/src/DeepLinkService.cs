@@ -3,6 +3,7 @@ namespace Obdeno
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Reactive.Threading.Tasks;
     using System.Text.RegularExpressions;
     using System.Threading;
     using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using Obdeno.Pages;
 using System;
 using System.Threading.Tasks;
 

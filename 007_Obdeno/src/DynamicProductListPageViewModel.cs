@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using Analytics = Obdeno.Analytics;
 using System;
 
 namespace Obdeno

@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using System;
 using System.Collections.Generic;
-using Analytics = Obdeno.Analytics;
 
 namespace Obdeno
 {
@@ -42,7 +41,7 @@ namespace Obdeno
 				// open beneath it.
 				await App.CurrentApp.DismissActionSheetAsync();
 				await App.CurrentApp.PushPageAsync(new ProductPage(new ProductPageViewModel(this._product.Product, sku.Id, this._product.Image)));
-                Analytics.MixpanelEventTracker.Tracker.OutfitItemDetailsTapped(this._product.EnsembleItemCount);
+                MixpanelEventTracker.Tracker.OutfitItemDetailsTapped(this._product.EnsembleItemCount);
 			}
 		}
 
@@ -78,7 +77,7 @@ namespace Obdeno
                 await AppContainer.Resolve<BagManager>().AddToBag(item);
                 await App.CurrentApp.DismissActionSheetAsync();
                 await AppContainer.Resolve<IDialogService>().ShowMessage(Localized["AddedToBag"], Images.BAG_WHITE);
-                Analytics.MixpanelEventTracker.Tracker.OutfitItemAddedToBag(this._product.EnsembleItemCount);
+                MixpanelEventTracker.Tracker.OutfitItemAddedToBag(this._product.EnsembleItemCount);
             }
 			catch (Exception e)
 			{

@@ -1,6 +1,4 @@
 using System;
-using Obdeno.Resources;
-using Obdeno.Services;
 using Xamarin.Forms;
 
 namespace Obdeno
@@ -9,7 +7,7 @@ namespace Obdeno
     /// Shows one ensemble, identified by the id passed in, with a share button on the right of the
     /// navigation bar.
     /// </summary>
-    public class EnsemblePage : BaseContentPage<EnsemblePageViewModel>
+    public partial class EnsemblePage : BaseContentPage<EnsemblePageViewModel>
     {
         /************************************************************
         * Constructors
@@ -17,6 +15,7 @@ namespace Obdeno
 
         public EnsemblePage(string id) : base()
         {
+            InitializeComponent();
             ViewModel = new EnsemblePageViewModel { EnsembleID = id };
             // The view model is assigned first, so the share command always has a view model to
             // call.

@@ -35,7 +35,7 @@ namespace Obdeno
                 // gives "S".
                 CountText = string.Format(Localized["Items"], Products.Count(), Products.Count() == 1 ? "" : "S");
                 await CheckViewModelsAgainstWishlist(Products);
-				Analytics.MixpanelEventTracker.Tracker.OutfitViewed(this.Products.Count());
+				MixpanelEventTracker.Tracker.OutfitViewed(this.Products.Count());
             }
             catch (System.Exception exception)
             {
@@ -113,7 +113,7 @@ namespace Obdeno
 		/// </summary>
 		public async Task ShareEnsemble()
 		{
-			Analytics.MixpanelEventTracker.Tracker.EnsembleSocialShareTapped(this.Products.Count());
+			MixpanelEventTracker.Tracker.EnsembleSocialShareTapped(this.Products.Count());
 
 			var url = await ObdenoUrlBuilder.GetEnsembleShareUrl(this.EnsembleID);
 

@@ -30,7 +30,7 @@ namespace Obdeno
 		protected override async Task Initialize()
 		{
 			await base.Initialize();
-			Analytics.MixpanelEventTracker.Tracker.FAQViewed();
+			MixpanelEventTracker.Tracker.FAQViewed();
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Obdeno
 		/// </summary>
 		protected internal override async Task OnPopped()
         {
-            Analytics.AdobeAnalyticsEventTracker.Tracker.OnMoreScreenFAQClosed();
+            AdobeAnalyticsEventTracker.Tracker.OnMoreScreenFAQClosed();
 			await base.OnPopped();
 		}
     }

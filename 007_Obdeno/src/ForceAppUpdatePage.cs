@@ -2,7 +2,7 @@ using Page = Xamarin.Forms.Page;
 
 namespace Obdeno
 {
-    public class ForceAppUpdatePage : DialogPage<ForceAppUpdatePageViewModel>
+    public partial class ForceAppUpdatePage : DialogPage<ForceAppUpdatePageViewModel>
     {
         /************************************************************
         * Constructors
@@ -10,6 +10,7 @@ namespace Obdeno
 
         public ForceAppUpdatePage() : base()
         {
+            InitializeComponent();
             // Swipe-back is off so the update notice cannot be dismissed by a gesture.
             HasSwipeBack = false;
             ViewModel = new ForceAppUpdatePageViewModel();

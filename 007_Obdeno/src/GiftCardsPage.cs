@@ -1,9 +1,7 @@
-using Obdeno.Services;
-using Obdeno.Models;
 
 namespace Obdeno
 {
-    public class GiftCardsPage : BaseContentPage<GiftCardsPageViewModel>
+    public partial class GiftCardsPage : BaseContentPage<GiftCardsPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -11,6 +9,7 @@ namespace Obdeno
 
         public GiftCardsPage() : base()
         {
+            InitializeComponent();
             // The close button is hidden; the right slot holds the add-gift-card button instead.
             IsCloseButtonVisible = false;
             ViewModel = new GiftCardsPageViewModel();

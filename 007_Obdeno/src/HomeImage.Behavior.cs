@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using PortableRest;
-using Obdeno.Services;
 using Xamarin.Forms;
 
 namespace Obdeno

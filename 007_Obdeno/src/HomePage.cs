@@ -1,9 +1,8 @@
-using Obdeno.Services;
 using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class HomePage : BaseContentPage<HomePageViewModel>
+    public partial class HomePage : BaseContentPage<HomePageViewModel>
     {
         /************************************************************
         * Constructors
@@ -11,6 +10,7 @@ namespace Obdeno
 
         public HomePage() : base()
         {
+            InitializeComponent();
             // Tags this page with the source "SHOP".
             source = "SHOP";
             // The barcode button goes centre-right; both buttons report the Home search context.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obdeno.Services;
 using PortableRest;
 using Xamarin.Forms;
 using Page = Xamarin.Forms.Page;
@@ -7,7 +6,7 @@ using Device = Xamarin.Forms.Device;
 
 namespace Obdeno
 {
-    public class ImageGalleryPage : BaseContentPage<ImageGalleryPageViewModel>
+    public partial class ImageGalleryPage : BaseContentPage<ImageGalleryPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -15,6 +14,7 @@ namespace Obdeno
 
         public ImageGalleryPage(IList<string> imageUrlList, int selectedIndex, bool enableCrop) : base()
         {
+            InitializeComponent();
             IsNavigationBarVisible = false;
             // Swipe-back is enabled on iOS only.
             HasSwipeBack = Device.OS == TargetPlatform.iOS;

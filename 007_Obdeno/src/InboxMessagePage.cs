@@ -1,10 +1,9 @@
-using Obdeno.Services;
 using System;
 using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class InboxMessagePage : BaseContentPage<InboxMessagePageViewModel>
+    public partial class InboxMessagePage : BaseContentPage<InboxMessagePageViewModel>
     {
         /************************************************************
         * Constructors
@@ -12,6 +11,7 @@ namespace Obdeno
 
         public InboxMessagePage(string messageId, string messageTitle, DateTime messageSentDate) : base()
         {
+            InitializeComponent();
             // The title and sent date are shown by the title view; only the id goes to the view
             // model.
             TitleView = new InboxMessagePageTitleView(messageTitle, messageSentDate);

@@ -1,8 +1,7 @@
-using Obdeno.Services;
 
 namespace Obdeno
 {
-    public class InboxMessagesPage : BaseContentPage<InboxMessagesPageViewModel>
+    public partial class InboxMessagesPage : BaseContentPage<InboxMessagesPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -10,6 +9,7 @@ namespace Obdeno
 
         public InboxMessagesPage() : base()
         {
+            InitializeComponent();
             // The page itself only creates its view model.
             ViewModel = new InboxMessagesPageViewModel();
         }

@@ -1,6 +1,6 @@
 namespace Obdeno
 {
-    public class InfoPage : BaseContentPage<InfoPageViewModel>
+    public partial class InfoPage : BaseContentPage<InfoPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -8,6 +8,7 @@ namespace Obdeno
 
         public InfoPage(InfoPageViewModel viewModel) : base()
         {
+            InitializeComponent();
             // All content comes from the view model the caller builds.
             ViewModel = viewModel;
         }

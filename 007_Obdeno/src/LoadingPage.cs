@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Obdeno.Services;
 using PortableRest;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -7,7 +6,7 @@ using Xamarin.Forms.Xaml;
 namespace Obdeno
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public class LoadingPage : BaseContentPage<LoadingPageViewModelBase>
+    public partial class LoadingPage : BaseContentPage<LoadingPageViewModelBase>
     {
         /// <summary>
         /// Awaitable by callers; it reads ViewModel, so use it only after construction.
@@ -16,6 +15,7 @@ namespace Obdeno
 
         public LoadingPage(LoadingPageViewModelBase viewModel) : base()
         {
+            InitializeComponent();
 
             HasSwipeBack = false;
             // Full-screen loading: no navigation bar and no swipe-back.

@@ -2,13 +2,14 @@ using System.Threading.Tasks;
 
 namespace Obdeno
 {
-    public class LogInPage : BaseContentPage<LogInPageViewModel>
+    public partial class LogInPage : BaseContentPage<LogInPageViewModel>
     {
         /// <summary>
         /// The email is prefilled on the login form. It defaults to empty.
         /// </summary>
         public LogInPage(bool isRapid, string email = "")
         {
+            InitializeComponent();
             ViewModel = new LogInPageViewModel(isRapid) { Email = email };
         }
 

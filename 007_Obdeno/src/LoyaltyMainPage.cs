@@ -1,10 +1,9 @@
-using Obdeno.Services;
 using Xamarin.Forms;
 
 
 namespace Obdeno
 {
-    public class LoyaltyMainPage : BaseContentPage<LoyaltyMainPageViewModel>
+    public partial class LoyaltyMainPage : BaseContentPage<LoyaltyMainPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -12,6 +11,7 @@ namespace Obdeno
 
         public LoyaltyMainPage() : base()
         {
+            InitializeComponent();
             source = "LOYALTY";
 
             // Relies on an element named "content" being present when the constructor runs.

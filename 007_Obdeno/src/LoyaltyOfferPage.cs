@@ -2,7 +2,7 @@ using static Obdeno.App;
 
 namespace Obdeno
 {
-    public class LoyaltyOfferPage : BaseContentPage<LoyaltyOfferPageViewModel>
+    public partial class LoyaltyOfferPage : BaseContentPage<LoyaltyOfferPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -10,6 +10,7 @@ namespace Obdeno
 
         public LoyaltyOfferPage(LoyaltyOffer offer) : base()
         {
+            InitializeComponent();
             ViewModel = new LoyaltyOfferPageViewModel(offer);
             // Title is read after ViewModel is set, because the localized strings come from it.
             Title = ViewModel.Localized["Offer"];

@@ -1,5 +1,3 @@
-using Obdeno.Models.Api;
-using Obdeno.Models.Api.Request;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

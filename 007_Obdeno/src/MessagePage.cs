@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Obdeno.Services;
 using Xamarin.Forms;
 
 namespace Obdeno
@@ -10,7 +9,7 @@ namespace Obdeno
     /// A brief modal message that fades in, waits, fades out and pops itself, unless a tap cancels
     /// it first.
     /// </summary>
-    public class MessagePage : BaseContentPage<MessagePageViewModel>
+    public partial class MessagePage : BaseContentPage<MessagePageViewModel>
     {
         /// <summary>
         /// Animated run: 500 fade-in + 500 delay + 500 fade-out = 1.5 s, which matches the 1500 ms
@@ -35,6 +34,7 @@ namespace Obdeno
 
         public MessagePage(string message, string image = null) : base()
         {
+            InitializeComponent();
             IsNavigationBarVisible = false;
             ViewModel = new MessagePageViewModel(message, image);
         }

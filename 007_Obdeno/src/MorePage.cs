@@ -1,10 +1,9 @@
-using Obdeno.Services;
 
 using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class MorePage : BaseContentPage<MorePageViewModel>
+    public partial class MorePage : BaseContentPage<MorePageViewModel>
     {
         /************************************************************
         * Constructors
@@ -12,6 +11,7 @@ namespace Obdeno
 
         public MorePage() : base()
         {
+            InitializeComponent();
             ViewModel = new MorePageViewModel();
             // Tags the page with the source "MORE", as the Home, Loyalty and My Bag pages do with
             // their own names.

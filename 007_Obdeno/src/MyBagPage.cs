@@ -1,11 +1,10 @@
 using System;
 using System.Threading.Tasks;
-using Obdeno.Services;
 using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class MyBagPage : BaseContentPage<MyBagPageViewModel>
+    public partial class MyBagPage : BaseContentPage<MyBagPageViewModel>
     {
         /************************************************************
         * Constructors
@@ -13,6 +12,7 @@ namespace Obdeno
 
         public MyBagPage() : base()
         {
+            InitializeComponent();
             ViewModel = new MyBagPageViewModel();
             // Tags this page with the source "MY BAG".
             source = "MY BAG";

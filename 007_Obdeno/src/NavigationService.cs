@@ -1,7 +1,5 @@
 using System.Threading.Tasks;
-using Obdeno.Pages;
 using System.Collections.Generic;
-using Obdeno.Pages.Loyalty;
 using System;
 
 namespace Obdeno

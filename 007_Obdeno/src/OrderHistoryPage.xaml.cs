@@ -5,10 +5,11 @@ namespace Obdeno
     /// <summary>
     /// Hosts the view model for the list of past orders.
     /// </summary>
-    public class OrderHistoryPage : BaseContentPage<OrderHistoryPageViewModel>
+    public partial class OrderHistoryPage : BaseContentPage<OrderHistoryPageViewModel>
     {
         public OrderHistoryPage()
         {
+            InitializeComponent();
             ViewModel = new OrderHistoryPageViewModel();
         }
     }

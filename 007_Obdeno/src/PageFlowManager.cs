@@ -5,9 +5,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Reactive.Linq;
 using System.Reactive;
-using Obdeno.Device;
-using Obdeno.ScanIt.View;
-using Obdeno.ScanIt;
 
 namespace Obdeno
 {
@@ -231,12 +228,12 @@ namespace Obdeno
             }
             catch (ApiException e) when (AccountExists(e))
             {
-                App.HandleException(Localized[nameof(StringResources.AccountExistMessage)], e);
+                App.HandleException(Localized[nameof(Resources.AccountExistMessage)], e);
                 return null;
             }
             catch (Exception e)
             {
-                App.HandleException(Localized[nameof(StringResources.AuthenticationFailed)], e);
+                App.HandleException(Localized[nameof(Resources.AuthenticationFailed)], e);
                 return null;
             }
         }
@@ -419,7 +416,7 @@ namespace Obdeno
 
             switch (result)
             {
-                case ScanSelectionResult.ScanBarcode:
+                case ScanSelectionResult.ScanCode:
                     MixpanelEventTracker.Tracker.ScannerOpened("Bar Code");
                     AdobeAnalyticsEventTracker.Tracker.OnBarcodeSearchTapped(context);
                     await App.CurrentApp.PushPageAsync(new BarcodeProductSearchPage(), true, false);
@@ -507,7 +504,7 @@ namespace Obdeno
 
         private static async Task DisplayAlreadyReceivedOfferDialog()
         {
-            await DialogService.DisplaySimpleDialogAsync(Localized[nameof(StringResources.OnceOnlyLinkUsed)], Localized[nameof(StringResources.Continue)], null);
+            await DialogService.DisplaySimpleDialogAsync(Localized[nameof(Resources.OnceOnlyLinkUsed)], Localized[nameof(Resources.Continue)], null);
         }
 
         private static async Task DoRapidOnboardingFlow()
@@ -713,7 +710,7 @@ namespace Obdeno
 
             if (isRapid)
             {
-                if (await App.DisplayConfirmationAsync(Localized[nameof(StringResources.WeDoNotHave)], Localized[nameof(StringResources.EmailNotFound)], Localized[nameof(StringResources.CreateNew)], Localized[nameof(StringResources.Cancel)]))
+                if (await App.DisplayConfirmationAsync(Localized[nameof(Resources.WeDoNotHave)], Localized[nameof(Resources.EmailNotFound)], Localized[nameof(Resources.CreateNew)], Localized[nameof(Resources.Cancel)]))
                 {
                     await PopModalAsync();
                     return await DoSignUpFlow(isRapid);
@@ -721,7 +718,7 @@ namespace Obdeno
             }
             else
             {
-                App.DisplayAlert(Localized[nameof(StringResources.InvalidEmailMessage)], null);
+                App.DisplayAlert(Localized[nameof(Resources.InvalidEmailMessage)], null);
             }
 
             // The form is reset and the same page is awaited again after a failed lookup, unless

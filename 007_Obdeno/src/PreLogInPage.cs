@@ -3,10 +3,11 @@ using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class PreLogInPage : BaseContentPage<PreLogInPageViewModel>
+    public partial class PreLogInPage : BaseContentPage<PreLogInPageViewModel>
     {
         public PreLogInPage(bool isRapid)
         {
+            InitializeComponent();
             // The view model receives the entry named "_emailEntry" so it can work with the field.
             var emailEntry = this.FindByName<ObdenoLabeledEntry>("_emailEntry");
             ViewModel = new PreLogInPageViewModel(emailEntry, isRapid);

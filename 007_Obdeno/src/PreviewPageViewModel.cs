@@ -358,7 +358,7 @@ namespace Obdeno
         {
             // With no stored gender, M is used. The value is then mapped to a gender the shop
             // supports.
-            var newGender = await AppContainer.Resolve<LocalDataManager>().GetUserGender() ?? Gender.M;
+            var newGender = await AppContainer.Resolve<LocalDataManager>().GetUserGender() ?? Gender.Male;
             var safeNewGender = ShopGenderHelper.ToSafeShopGender(newGender);
             // Data is reloaded only when the mapped gender differs from the data source's current
             // gender.

@@ -42,4 +42,15 @@ namespace Obdeno
         public ProductDetails Product { get; private set; }
         public int EnsembleItemCount { get; private set; }
     }
+
+    /// <summary>
+    /// An outfit the product is part of, as listed in the product's details.
+    /// </summary>
+    public class ProductEnsemble
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Image { get; set; }
+        public DateTime DateCreated { get; set; }
+    }
 }

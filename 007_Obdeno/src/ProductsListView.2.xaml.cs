@@ -8,19 +8,10 @@ using Xamarin.Forms.Xaml.Internals;
 
 
 namespace Obdeno {
-    [XamlCompilation (XamlCompilationOptions.Compile)]
     public partial class ProductsListView : ContentView {
-        public ProductsListView () {
-            InitializeComponent ();
-        }
-        /// <summary>
-        /// Writes each vertical scroll offset to the debug output and changes nothing on the
-        /// screen.
-        /// </summary>
-        public void ItemsContainerScrolled (object sender, ScrolledEventArgs e) {
-            double y = e.ScrollY;
-            System.Diagnostics.Debug.WriteLine ($"{y}");
-        }
+        CustomizableLayout<ProductListItemViewModel> grid;
+        ScrollView scrollView;
+        ProductsListView productsList;
 
         void InitializeComponent () {
             // productsList is set to this view before anything else is built.
@@ -79,7 +70,7 @@ namespace Obdeno {
 
             var stack = new StackLayout ();
             stack.Spacing = (double)Scaled (new VisualDesignExtension { ScaleHeight = 20d }, stack, StackLayout.SpacingProperty);
-            stack.Padding = (Thickness)Scaled (new VisualDesignExtension { ScalePadding = new Thickness (20d) }, stack, Layout.PaddingProperty);
+            stack.Padding = (Thickness)Scaled (new VisualDesignExtension { ScalePadding = new Thickness (20d) }, stack, Xamarin.Forms.Layout.PaddingProperty);
 
             grid = new CustomizableLayout<ProductListItemViewModel> ();
             grid.HorizontalSpacing = (double)Scaled (new VisualDesignExtension { ScaleHorizontalSpacing = 20d }, grid, CustomizableLayout.HorizontalSpacingProperty);
@@ -122,7 +113,7 @@ namespace Obdeno {
             // The item template loader gets the view and, once the template exists, the chain of
             // parent objects from the template up to this view. The parent list holds the template
             // itself, so it can only be filled in after the DataTemplate is built.
-            var itemTemplateLoader = new ItemTemplateLoader { root = this };
+            var itemTemplateLoader = new ProductItemTemplate { root = this };
             var itemTemplate = new DataTemplate (itemTemplateLoader.LoadDataTemplate);
             itemTemplateLoader.parentValues = new object [] { itemTemplate, grid, stack, scrollView, this };
             grid.SetValue (CustomizableLayout.TemplateProperty, itemTemplate);

@@ -6,16 +6,13 @@ using Xamarin.Forms.Xaml.Internals;
 
 namespace Obdeno
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProductsListView : ContentView
     {
-        public ProductsListView ()
-        {
-            InitializeComponent ();
-        }
-
         private sealed partial class ProductItemTemplate
         {
+            internal ProductsListView root;
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds the cell in code. An AbsoluteLayout root holds a product tile and an ensemble
             /// tile, and the item's IsEnsemble flag picks which one shows.
@@ -71,7 +68,7 @@ namespace Obdeno
                 // Padding, spacing and sizes come from VisualDesignExtension so they scale with
                 // the device; each value is resolved once, when the template is built, not
                 // re-evaluated per item.
-                productStack.Padding = (Thickness)Provide(new VisualDesignExtension { ScalePadding = new Thickness(20) }, productStack, Layout.PaddingProperty);
+                productStack.Padding = (Thickness)Provide(new VisualDesignExtension { ScalePadding = new Thickness(20) }, productStack, Xamarin.Forms.Layout.PaddingProperty);
                 productStack.Spacing = (double)Provide(new VisualDesignExtension { ScaleHeight = 18 }, productStack, StackLayout.SpacingProperty);
                 AbsoluteLayout.SetLayoutBounds(productStack, new Rectangle(0, 0, 1, 1));
                 AbsoluteLayout.SetLayoutFlags(productStack, AbsoluteLayoutFlags.All);
@@ -189,7 +186,7 @@ namespace Obdeno
                 wishlistView.SetBinding(StateView.CommandParameterProperty, new Binding("."));
                 wishlistView.VerticalOptions = LayoutOptions.Start;
                 wishlistView.HorizontalOptions = LayoutOptions.Start;
-                wishlistView.SetBinding(Layout.PaddingProperty, new Binding("CurrentProfile.Padding", source: Reference("grid", wishlistView)));
+                wishlistView.SetBinding(Xamarin.Forms.Layout.PaddingProperty, new Binding("CurrentProfile.Padding", source: Reference("grid", wishlistView)));
                 wishlistView.BackgroundColor = Colors.TRANSPARENT_OVERLAY;
                 AutomationProperties.SetIsInAccessibleTree(wishlistView, true);
                 wishlistView.SetBinding(AutomationProperties.HelpTextProperty, new Binding("ItemsProvider.Localized[AddToWishlistHelpText]", source: Reference("productsList", wishlistView)));
@@ -243,7 +240,7 @@ namespace Obdeno
                 var ensembleNameView = new ContentView { BackgroundColor = Colors.BRAND_BLACK };
                 // The same 50-unit top and bottom padding is scaled with the device, giving the
                 // name a fixed-height black band below the image.
-                ensembleNameView.Padding = (Thickness)Provide(new VisualDesignExtension { ScalePadding = new Thickness(0, 50, 0, 50) }, ensembleNameView, Layout.PaddingProperty);
+                ensembleNameView.Padding = (Thickness)Provide(new VisualDesignExtension { ScalePadding = new Thickness(0, 50, 0, 50) }, ensembleNameView, Xamarin.Forms.Layout.PaddingProperty);
                 ensembleNameView.VerticalOptions = LayoutOptions.End;
 
                 var ensembleNameLabel = new Label();

@@ -1,4 +1,3 @@
-using Obdeno.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Obdeno
 {
-	[XamlFilePath("Controls/PurchaseHistoryView.xaml")]
 	public partial class PurchaseHistoryView : ContentView
 	{
 		public PurchaseHistoryView ()

@@ -3,12 +3,11 @@ using Xamarin.Forms;
 
 namespace Obdeno
 {
-    public class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
+    public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
     {
-        private LabeledEntry emailEntry;
-
         public ResetPasswordPage(string email)
         {
+            InitializeComponent();
             // The close button is hidden so the page is only left through navigation.
             IsCloseButtonVisible = false;
 

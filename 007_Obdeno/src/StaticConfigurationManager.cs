@@ -7,10 +7,8 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 
 using Xamarin.Forms;
-using Obdeno.XamarinForms;
 using PortableRest;
 using System.Net.Http;
-using Obdeno.iOS.BrandPerformance;
 using System.Web;
 using System.IO;
 
@@ -1180,7 +1178,7 @@ namespace Obdeno
 									   Link = e.Attribute(LINK_ELEMENT_NAME).Value,
 									   Promotion = e.Attribute("promotion").Value,
 									   Position = e.Attribute(POSITION).Value,
-									   Tile = e.Attribute("tile").Value == "span" ? TileSpan.TwoByTwo : TileSpan.OneByTwo, // Valid values are 'single' or 'span'
+									   Tile = e.Attribute("tile").Value == "span" ? TileSpan.Span : TileSpan.Single, // Valid values are 'single' or 'span'
 									   Language = e.Attribute(LANGUAGE_ATTRIBUTE_NAME)?.Value
 								   });
 			return banners?.ToList() ?? new List<BannerItem>();

@@ -1,4 +1,3 @@
-using Obdeno.Services.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;

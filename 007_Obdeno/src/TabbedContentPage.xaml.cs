@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Obdeno.StateExtensions;
 using System;
 using System.Threading.Tasks;
 
@@ -240,8 +239,8 @@ namespace Obdeno
                     SetTabSelected(lastSelectedTab);
 
                     // Wishlist asks for sign-in in its own context; every other protected tab uses
-                    // the login context.
-                    AuthenticationContext authenticationContext = tab.Type == TabType.Wishlist ? AuthenticationContext.Wishlist : AuthenticationContext.Login;
+                    // the unspecified (general sign-in) context.
+                    AuthenticationContext authenticationContext = tab.Type == TabType.Wishlist ? AuthenticationContext.Wishlist : AuthenticationContext.Unspecified;
 
                     if (await AppContainer.Resolve<UserManager>().EnsureAuthenticatedUser(authenticationContext, true) == null)
                     {

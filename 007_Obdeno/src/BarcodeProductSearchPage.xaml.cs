@@ -1,0 +1,12 @@
+namespace Obdeno
+{
+    public partial class BarcodeProductSearchPage : BaseContentPage<BarcodeProductSearchPageViewModel>
+    {
+        public BarcodeProductSearchPage()
+        {
+            InitializeComponent();
+
+            ViewModel = new BarcodeProductSearchPageViewModel();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for SkiaSharp.Views.Forms.Extensions (not served here): Xamarin.Forms colour to
+// SkiaSharp colour.
+using SkiaSharp;
+using Xamarin.Forms;
+
+namespace SkiaSharp.Views.Forms
+{
+    public static class Extensions
+    {
+        public static SKColor ToSKColor(this Color color)
+        {
+            return new SKColor((byte)(color.R * 255), (byte)(color.G * 255), (byte)(color.B * 255), (byte)(color.A * 255));
+        }
+    }
+}
