@@ -16,6 +16,10 @@ namespace Obdeno {
         void InitializeComponent () {
             // productsList is set to this view before anything else is built.
             productsList = this;
+            // The item template finds "productsList" and "grid" by name, through this name scope.
+            Xamarin.Forms.Internals.INameScope nameScope = new Xamarin.Forms.Internals.NameScope ();
+            Xamarin.Forms.Internals.NameScope.SetNameScope (this, nameScope);
+            nameScope.RegisterName ("productsList", productsList);
 
             var resources = new ResourceDictionary ();
 
@@ -73,6 +77,7 @@ namespace Obdeno {
             stack.Padding = (Thickness)Scaled (new VisualDesignExtension { ScalePadding = new Thickness (20d) }, stack, Xamarin.Forms.Layout.PaddingProperty);
 
             grid = new CustomizableLayout<ProductListItemViewModel> ();
+            nameScope.RegisterName ("grid", grid);
             grid.HorizontalSpacing = (double)Scaled (new VisualDesignExtension { ScaleHorizontalSpacing = 20d }, grid, CustomizableLayout.HorizontalSpacingProperty);
             grid.VerticalSpacing = (double)Scaled (new VisualDesignExtension { ScaleVerticalSpacing = 20d }, grid, CustomizableLayout.VerticalSpacingProperty);
             // Items, LayoutProfile and IsLoading are bound with this view as the source, so they
