@@ -23,13 +23,16 @@ namespace Android.Content
 		/// <summary>
 		/// Creates the activity the intent names, gives it the intent and runs OnCreate, OnStart and
 		/// OnResume; the activity on top before is paused before and stopped after. A single-top
-		/// activity already on top gets the intent through OnNewIntent instead.
+		/// activity already on top, or a single-task one in the back stack, gets the intent through
+		/// OnNewIntent instead.
 		/// </summary>
 		public virtual void StartActivity (Intent intent)
 		{
-			if (intent.ComponentType == null)
-				throw new ActivityNotFoundException ("No Activity found to handle " + intent);
-			var reusable = Activity.FindReusable (intent);
+			if (intent.ComponentType == null) {
+				OtherAppIntents.Enqueue (intent); // another app's activity (AppData.cs)
+				return;
+			}
+			var reusable = Activity.FindReusable (intent) ?? Activity.BringSingleTaskToFront (intent);
 			if (reusable != null) {
 				reusable.DeliverNewIntent (intent);
 				return;

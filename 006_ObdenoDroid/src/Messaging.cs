@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Content;
+using ElnoNix.Actions;
+using ElnoNix.Push;
+using AndroidUri = Android.Net.Uri;
+
+namespace Obdeno.Droid
+{
+    /// <summary>
+    /// Push and in-app messaging through the messaging SDK: its default actions, tag groups and
+    /// landing page. The inbox holds the push messages the app's intent receiver got; the device
+    /// token is the push channel the SDK reported.
+    /// </summary>
+    public class Messaging : IMessaging
+    {
+        readonly Context context;
+        ActionRegistry actionRegistry;
+
+        public Messaging(Context context)
+        {
+            this.context = context;
+        }
+
+        /// <summary>
+        /// Whether the SDK may follow the phone's location, as the user allowed.
+        /// </summary>
+        public bool LocationUpdatesEnabled { get; private set; }
+
+        public Task Initialize()
+        {
+            if (actionRegistry == null)
+            {
+                actionRegistry = new ActionRegistry();
+                actionRegistry.RegisterDefaultActions(context);
+            }
+            return Task.CompletedTask;
+        }
+
+        public void SetLocationUpdates(PermissionStatus permissionStatus)
+        {
+            LocationUpdatesEnabled = permissionStatus == PermissionStatus.Allowed;
+        }
+
+        public int GetUnreadInboxMessagesCount()
+        {
+            return PushInbox.Load(context).Count(message => message.IsUnread);
+        }
+
+        /// <summary>
+        /// The newest message first.
+        /// </summary>
+        public IEnumerable<Message> GetAllMessages()
+        {
+            return PushInbox.Load(context).OrderByDescending(message => message.SentDate).ToList();
+        }
+
+        public Message GetMessageById(string messageId)
+        {
+            return PushInbox.Load(context).FirstOrDefault(message => message.Id == messageId);
+        }
+
+        public void MarkMessageRead(string messageId)
+        {
+            PushInbox.MarkRead(context, messageId);
+        }
+
+        /// <summary>
+        /// Shows the message's content in the SDK's landing page and marks it read.
+        /// </summary>
+        public void OpenMessage(string messageId)
+        {
+            var message = GetMessageById(messageId);
+            if (message == null)
+            {
+                return;
+            }
+            MarkMessageRead(messageId);
+            if (!string.IsNullOrEmpty(message.ContentUrl))
+            {
+                var intent = new Intent(context, typeof(LandingPageActivity));
+                intent.SetData(AndroidUri.Parse(message.ContentUrl));
+                context.StartActivity(intent);
+            }
+        }
+
+        public void AddTags(string tagGroupName, params string[] tags)
+        {
+            var editor = new TagGroupsEditor();
+            editor.AddTags(tagGroupName, tags.ToList());
+            editor.Apply();
+        }
+
+        public void RemoveTags(string tagGroupName, params string[] tags)
+        {
+            var editor = new TagGroupsEditor();
+            editor.RemoveTags(tagGroupName, tags.ToList());
+            editor.Apply();
+        }
+
+        public string GetDeviceToken()
+        {
+            return PushInbox.GetChannelId(context);
+        }
+    }
+}
