@@ -15,8 +15,9 @@ namespace Obdeno.Droid
     /// <summary>
     /// The activity that runs the app. It picks the brand setup (staging when the IS_STAGING
     /// preference is set, else production), builds the platform container, loads the
-    /// Xamarin.Forms app, starts the link session with the app as its callback and passes the
-    /// activity's stop, new links and permission answers on to the app.
+    /// Xamarin.Forms app, starts the link session with the app as its callback, hands links in the
+    /// app's scheme to DeepLinkService and passes the activity's stop, new links and permission
+    /// answers on to the app.
     /// </summary>
     [Activity(Label = "Style Shop", Icon = "@drawable/Icon", Theme = "@style/MainTheme", LaunchMode = LaunchMode.SingleTask,
               ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
@@ -90,6 +91,13 @@ namespace Obdeno.Droid
         {
             var branchKey = BrandContainer.Resolve<IBrandApiKeys>().BranchApiKey;
             BranchAndroid.Init(this, branchKey, app, intent?.Data?.ToString());
+
+            // A link in the app's own scheme opens its page, once the tabs are shown.
+            var link = intent?.Data?.ToString();
+            if (DeepLinkService.IsActionValid(link))
+            {
+                _ = DeepLinkService.Handle(link);
+            }
         }
 
         /// <summary>

@@ -60,8 +60,8 @@ namespace Obdeno
 
         /// <summary>
         /// RootPage must exist before MainPage wraps it; until then the navigation helpers below
-        /// return completed tasks and do nothing. The static IsTabbedPageInitalized is reset
-        /// because it outlives any single App instance.
+        /// return completed tasks and do nothing. The static IsTabbedPageInitalized and TabbedPage
+        /// are reset because they outlive any single App instance.
         /// </summary>
         public App(double deviceWidth, double deviceHeight, double density)
         {
@@ -69,6 +69,7 @@ namespace Obdeno
             InitializeComponent();
             JsonConvert.DefaultSettings = () => JsonSerializerSettings;
             PageFlowManager.RootPage = new NavigationPage();
+            PageFlowManager.TabbedPage = null;
             MainPage = new MainPage { Content = PageFlowManager.RootPage };
             IsTabbedPageInitalized = false;
             Screen.HideStatusBar();

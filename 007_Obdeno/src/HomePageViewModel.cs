@@ -31,8 +31,9 @@ namespace Obdeno
             SectionTappedCommand = new Command<HomeSectionItem>(SectionTapped);
             SelectGenderCommand = new Command<Gender>(SelectGender);
 
-            // Sections are read again in the new language.
-            MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadSections());
+            // Sections are read again in the new language; only this app's messages count, as a
+            // page left from an earlier start may outlive it.
+            MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadSections(), Application.Current);
         }
 
         public ICommand SectionTappedCommand { get; private set; }

@@ -21,7 +21,8 @@ namespace Obdeno
         {
             ItemTappedCommand = new Command<MoreItem>(ItemTapped);
 
-            MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadItems());
+            // Only this app's messages count, as a page left from an earlier start may outlive it.
+            MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadItems(), Application.Current);
             UserMgr.LoggedIn += (sender, args) => IsLoggedIn = true;
             UserMgr.LoggedOut += (sender, args) => IsLoggedIn = false;
         }

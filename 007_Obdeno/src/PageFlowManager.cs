@@ -14,7 +14,7 @@ namespace Obdeno
     /// </summary>
     public static class PageFlowManager
     {
-        private static BranchLinkService BranchService = AppContainer.Resolve<BranchLinkService>(); 
+        private static BranchLinkService BranchService => AppContainer.Resolve<BranchLinkService>();
         private static bool _isFirstRun;
         /// <summary>
         /// Set while an incoming link is processed so that DoResumeFlow does not start a second
@@ -612,14 +612,15 @@ namespace Obdeno
             var data = new Dictionary<string, string>();
             MixpanelEventTracker.Tracker.LanguageSelectViewed(data);
 
-            // When the user goes back, the region flow runs again, and then this method still
-            // applies the language from the result it already has.
+            // When the user goes back, the region flow runs again and applies the choice made
+            // there.
             var result = await selectLanguagePage.SelectLanguageTask;
             await PopModalAsync();
 
             if (result.IsBack)
             {
                 await DoSelectRegionFlow(isFirstRun);
+                return;
             }
 
             var language = result.Language;

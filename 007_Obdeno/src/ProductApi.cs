@@ -17,7 +17,7 @@ namespace Obdeno
         {
             var resource = parameters.BuildHttpResource();
 
-            if (Uri.IsWellFormedUriString(resource, UriKind.Absolute))
+            if (Uri.TryCreate(resource, UriKind.Absolute, out _))
             {
                 return await HttpHelper.ExecuteRequest<BrowseGroup>(null, resource,
                     parseResponse: false,

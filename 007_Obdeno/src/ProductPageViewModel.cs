@@ -502,6 +502,16 @@ namespace Obdeno
             }
         }
 
+        /// <summary>
+        /// Shares the product's web page in the colour shown.
+        /// </summary>
+        public async Task ShareProduct()
+        {
+            var url = await ObdenoUrlBuilder.GetProductShareUrl(_productCode, SelectedColor);
+
+            await ShareUtil.ShareProduct(Localized["SocialShareText"], url);
+        }
+
         private ApiManager ApiMgr
         {
             get { return AppContainer.Resolve<ApiManager>(); }

@@ -65,8 +65,8 @@ namespace Obdeno
         }
 
         /// <summary>
-        /// Going back still carries the region's first language, which the region flow applies
-        /// once it returns.
+        /// Going back still carries the region's first language; the region flow, run again,
+        /// applies the new choice instead.
         /// </summary>
         private void Back()
         {

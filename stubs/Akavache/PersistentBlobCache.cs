@@ -28,8 +28,10 @@ namespace Akavache
             public DateTimeOffset CreatedAt { get; set; }
             public DateTimeOffset? ExpiresAt { get; set; }
 
-            [JsonIgnore]
-            public bool IsExpired => ExpiresAt.HasValue && ExpiresAt.Value <= DateTimeOffset.Now;
+            /// <summary>
+            /// As in Akavache, the time is the cache scheduler's clock.
+            /// </summary>
+            public bool IsExpiredAt(DateTimeOffset now) => ExpiresAt.HasValue && ExpiresAt.Value <= now;
         }
 
         readonly object gate = new object();
@@ -52,7 +54,7 @@ namespace Akavache
             {
                 lock (gate)
                 {
-                    var entry = new Entry { Key = key, CreatedAt = DateTimeOffset.Now, ExpiresAt = absoluteExpiration };
+                    var entry = new Entry { Key = key, CreatedAt = Scheduler.Now, ExpiresAt = absoluteExpiration };
                     var knownEntries = Entries;
                     Directory.CreateDirectory(Folder);
                     using (var stream = File.Create(PathFor(key)))
@@ -86,7 +88,7 @@ namespace Akavache
 
         public IObservable<IEnumerable<string>> GetAllKeys()
         {
-            return Run(() => (IEnumerable<string>)Entries.Values.Where(e => !e.IsExpired).Select(e => e.Key).ToList());
+            return Run(() => (IEnumerable<string>)Entries.Values.Where(e => !e.IsExpiredAt(Scheduler.Now)).Select(e => e.Key).ToList());
         }
 
         public IObservable<DateTimeOffset?> GetCreatedAt(string key)
@@ -156,7 +158,7 @@ namespace Akavache
             {
                 return null;
             }
-            if (entry.IsExpired)
+            if (entry.IsExpiredAt(Scheduler.Now))
             {
                 Remove(key);
                 return null;
@@ -200,7 +202,7 @@ namespace Akavache
                 {
                     // A file that cannot be read is left out and removed below.
                 }
-                if (entry == null || entry.IsExpired || PathFor(entry.Key) != path)
+                if (entry == null || entry.IsExpiredAt(Scheduler.Now) || PathFor(entry.Key) != path)
                 {
                     File.Delete(path);
                     continue;

@@ -36,7 +36,9 @@ namespace ObdenoServer
                     var cookie = new CookieOptions { Path = "/", HttpOnly = true };
                     context.Response.Cookies.Append(ServerData.AuthCookie, token, cookie);
                     context.Response.Cookies.Append(ServerData.SessionCookie, Guid.NewGuid().ToString("N"), cookie);
-                    return Reply.Json(new JsonObject { ["Value"] = token, ["Success"] = true, ["Messages"] = new JsonArray() });
+                    // An account with a shifting period (seconds) is told it, as "Shifting period:NNN".
+                    var messages = account["ShiftingPeriod"] == null ? new JsonArray() : new JsonArray($"Shifting period:{account["ShiftingPeriod"]}");
+                    return Reply.Json(new JsonObject { ["Value"] = token, ["Success"] = true, ["Messages"] = messages });
                 }
             });
 

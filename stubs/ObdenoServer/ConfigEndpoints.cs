@@ -39,7 +39,7 @@ namespace ObdenoServer
                 if (region.Success)
                 {
                     var code = region.Groups[1].Value.ToUpperInvariant();
-                    return Reply.Xml(ServerData.ReadText("region.xml")
+                    return Reply.Xml(data.RegionXml
                         .Replace("{BASE}", baseUrl)
                         .Replace("{REGION}", code)
                         .Replace("{STOREFRONT}", code == "US" ? "1" : "2"));

@@ -212,13 +212,15 @@ namespace ObdenoServer
             {
                 lock (data.Sync)
                 {
-                    var order = data.Orders.FirstOrDefault(o => (string)o["CustomerOrderNumber"] == encrypyedOrderNumber);
+                    // The app sends the order number Base64-encoded.
+                    var orderNumber = Encoding.UTF8.GetString(Convert.FromBase64String(encrypyedOrderNumber));
+                    var order = data.Orders.FirstOrDefault(o => (string)o["CustomerOrderNumber"] == orderNumber);
                     var history = order?["OrderItems"].AsArray().SelectMany(i => i["OrderItemHistories"].AsArray()).FirstOrDefault(h => (string)h["TrackingNo"] == trackingNumber);
                     if (history == null)
                     {
                         return Results.NotFound();
                     }
-                    return Reply.Html("Track your package", $"<p>Order {WebUtility.HtmlEncode(encrypyedOrderNumber)}</p><p>Tracking number {WebUtility.HtmlEncode(trackingNumber)}: {WebUtility.HtmlEncode((string)history["Type"])} on {(string)history["Date"]}</p>");
+                    return Reply.Html("Track your package", $"<p>Order {WebUtility.HtmlEncode(orderNumber)}</p><p>Tracking number {WebUtility.HtmlEncode(trackingNumber)}: {WebUtility.HtmlEncode((string)history["Type"])} on {(string)history["Date"]}</p>");
                 }
             });
 

@@ -31,6 +31,12 @@ namespace ObdenoServer
         public readonly JsonObject Labels = (JsonObject)ReadJson("labels.json");
 
         /// <summary>
+        /// The region configuration XML the CDN serves, before its {BASE}, {REGION} and
+        /// {STOREFRONT} are filled in for a request.
+        /// </summary>
+        public string RegionXml = ReadText("region.xml");
+
+        /// <summary>
         /// Accounts by email. Each holds its profile, password, bag lines and wishlists.
         /// </summary>
         public readonly Dictionary<string, JsonObject> Accounts = new Dictionary<string, JsonObject>(StringComparer.OrdinalIgnoreCase);

@@ -189,7 +189,7 @@ namespace Android.Locations
 		public virtual double Longitude { get; set; }
 	}
 
-	/// <summary>The geocoder: this phone has no geocoding data, so it finds no address.</summary>
+	/// <summary>The geocoder: it knows only the address of the phone's position, none unless one is set.</summary>
 	[Register ("android/location/Geocoder", DoNotGenerateAcw = true)]
 	public partial class Geocoder : Java.Lang.Object
 	{
@@ -197,9 +197,12 @@ namespace Android.Locations
 
 		public static bool IsPresent => false;
 
+		/// <summary>The address where the phone is (stand-in; tests may set it).</summary>
+		public static Address PhoneAddress { get; set; }
+
 		public virtual Task<IList<Address>> GetFromLocationAsync (double latitude, double longitude, int maxResults)
 		{
-			return Task.FromResult<IList<Address>> (new List<Address> ());
+			return Task.FromResult<IList<Address>> (PhoneAddress == null ? new List<Address> () : new List<Address> { PhoneAddress });
 		}
 	}
 }
