@@ -1311,16 +1311,15 @@ namespace Obdeno
 		/// <param name="expirationDateTime">Expiration date time.</param>
 		private bool TryParseExpirationTime(string expirationTime, out DateTime expirationDateTime)
 		{
-			// The formats try "hh:mm", then "hh", then both again with a leading "0". "hh" is the
-			// 12-hour specifier, so an hour of 13 to 23 fails every pattern and the method returns
-			// false. Examples: "3:30" fails "hh:mm" but "03:30" parses; "7" parses as "07".
-			if (!DateTime.TryParseExact(expirationTime, "hh:mm", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
+			// The formats try "HH:mm", then "HH", then both again with a leading "0" (24-hour
+			// clock). Examples: "3:30" fails "HH:mm" but "03:30" parses; "7" parses as "07".
+			if (!DateTime.TryParseExact(expirationTime, "HH:mm", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
 			{
-				if (!DateTime.TryParseExact(expirationTime, "hh", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
+				if (!DateTime.TryParseExact(expirationTime, "HH", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
 				{
-					if (!DateTime.TryParseExact("0" + expirationTime, "hh:mm", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
+					if (!DateTime.TryParseExact("0" + expirationTime, "HH:mm", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
 					{
-						if (!DateTime.TryParseExact("0" + expirationTime, "hh", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
+						if (!DateTime.TryParseExact("0" + expirationTime, "HH", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out expirationDateTime))
 						{
 							return false;
 						}

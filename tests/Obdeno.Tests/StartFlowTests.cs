@@ -230,9 +230,9 @@ namespace Obdeno.Tests
                 await TestApp.Start(Launcher.DataFolder);
                 var configuration = TestApp.Resolve<StaticConfigurationManager>();
                 Assert.Equal("30", configuration.GetAppVariable("token_refresh_min"));
-                // xml_refresh_hour is 03:00 (UTC): the cached copy lasts until the next 03:00.
+                // xml_refresh_hour is 15:00 (UTC, a 24-hour clock): the cached copy lasts until the next 15:00.
                 var expiry = await configuration.GetCacheExpirationTime();
-                Assert.Equal(TimeSpan.FromHours(3), expiry.UtcDateTime.TimeOfDay);
+                Assert.Equal(TimeSpan.FromHours(15), expiry.UtcDateTime.TimeOfDay);
                 Assert.InRange(expiry, DateTimeOffset.Now, DateTimeOffset.Now.AddDays(1));
 
                 // A day later on the cache's clock, the next start fetches the configuration again.
