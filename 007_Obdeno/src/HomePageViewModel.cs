@@ -34,6 +34,8 @@ namespace Obdeno
             // Sections are read again in the new language; only this app's messages count, as a
             // page left from an earlier start may outlive it.
             MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadSections(), Application.Current);
+            // A gender saved later (the gender page of the first run, a tap here) is the one shown.
+            MessagingCenter.Subscribe<LocalDataManager>(this, Messages.GENDER_CHANGED_EVENT, async sender => Gender = await sender.GetUserGender() ?? Gender, AppContainer.Resolve<LocalDataManager>());
         }
 
         public ICommand SectionTappedCommand { get; private set; }
@@ -68,7 +70,9 @@ namespace Obdeno
         {
             await base.Initialize();
 
-            Gender = await AppContainer.Resolve<LocalDataManager>().GetUserGender() ?? Gender.Female;
+            // As App.InitializeApp: a signed-in user's gender first, then the locally saved one.
+            var user = await AppContainer.Resolve<UserManager>().GetUser();
+            Gender = user?.Gender ?? await AppContainer.Resolve<LocalDataManager>().GetUserGender() ?? Gender.Female;
             LoadSections();
         }
 

@@ -137,7 +137,7 @@ namespace Obdeno
                 }
                 else
                 {
-                    await SignUp(user, isUseLocalAuthentication, data, false);
+                    user = await SignUp(user, isUseLocalAuthentication, data, false);
                     // Only the non-rapid path pops here, because RapidSignUp pops its own page
                     // first.
                     await PopModalAsync();

@@ -1,3 +1,5 @@
+using Xamarin.Forms;
+
 namespace Obdeno
 {
     public partial class PreviewPage : BaseContentPage<PreviewPageViewModel>
@@ -11,6 +13,8 @@ namespace Obdeno
 
             source = "SHOP";
             ViewModel = new PreviewPageViewModel(dataSource, pageTitle, footerTitle, isFullScreenEnabled);
+            // The footer's command is bound before a look is selected; it is asked again once one is.
+            ViewModel.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(ViewModel.HasStyles)) ((Command)ViewModel.OpenStylesCommand).ChangeCanExecute(); };
         }
     }
 }

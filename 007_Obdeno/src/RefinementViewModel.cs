@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Obdeno
 {
@@ -15,7 +16,8 @@ namespace Obdeno
             Title = refinement.Title;
             Key = refinement.Key;
             Type = refinement.Type;
-            Options = refinement.Options;
+            // A list, as a picker takes no lazy sequence.
+            Options = refinement.Options.ToList();
         }
 
         public string Title { get; private set; }
@@ -24,7 +26,7 @@ namespace Obdeno
 
         public RefinementType Type { get; private set; }
 
-        public IEnumerable<RefinementOption> Options { get; private set; }
+        public IList<RefinementOption> Options { get; private set; }
 
         public RefinementOption SelectedOption
         {

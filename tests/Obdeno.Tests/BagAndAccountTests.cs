@@ -105,8 +105,9 @@ namespace Obdeno.Tests
         [Fact]
         public async Task SignInSignsJaneInWithHerServerBag()
         {
-            await TestApp.AtHome();
+            var home = await TestApp.AtHome();
             ResetJane();
+            await TestApp.Tap(home.ViewModel.SelectGenderCommand, Gender.Male);
 
             var more = (MorePage)await SignIn(Jane, JanePassword);
 
@@ -114,6 +115,9 @@ namespace Obdeno.Tests
             Assert.Contains(Localized("SignOut"), Launcher.Texts(more));
             var bag = (MyBagPage)await OpenTab(TabType.MyBag);
             Assert.Contains("Ribbed Tank Top", Launcher.Texts(bag));
+
+            // Started again, Home takes her account's gender over the one saved on the phone.
+            Assert.Equal(new[] { "Women" }, TestApp.ChosenGender((HomePage)await TestApp.Start(Launcher.DataFolder)));
         }
 
         [Fact]
@@ -134,7 +138,25 @@ namespace Obdeno.Tests
         {
             var email = $"new.{Guid.NewGuid():N}@example.com";
             await TestApp.AtHome();
+            ResetJane();
+
+            // An email that has an account is refused: the alert shows and the wishlist stays closed.
             var signUp = await OpenSignUp();
+            await Set(() =>
+            {
+                signUp.ViewModel.FirstName = "Ann";
+                signUp.ViewModel.LastName = "Lee";
+                signUp.ViewModel.Zip = "10002";
+                signUp.ViewModel.Email = Jane;
+                signUp.ViewModel.Password = "Secret12";
+            });
+            var gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
+            var page = await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
+            Assert.Contains(Localized("AccountExistMessage"), Launcher.Texts(PageFlowManager.RootPage));
+            Assert.IsType<HomePage>(page);
+            Assert.False(await LoggedIn());
+
+            signUp = await OpenSignUp();
 
             await Set(() =>
             {
@@ -144,7 +166,7 @@ namespace Obdeno.Tests
                 signUp.ViewModel.Email = email;
                 signUp.ViewModel.Password = "Secret12";
             });
-            var gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
+            gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
             await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
 
             Assert.True(await LoggedIn());

@@ -17,6 +17,7 @@ namespace Obdeno.Tests
     public class ShoppingTests
     {
         const string NoLongerAvailable = "Content is no longer available";
+        const string SearchNoResults = "Search no results";
 
         [Fact]
         public async Task HomeSectionOpensItsLookWhoseProductOpensItsPage()
@@ -27,6 +28,7 @@ namespace Obdeno.Tests
 
             var preview = (PreviewPage)await TestApp.Tap(home.ViewModel.SectionTappedCommand, sections[0]);
             var styles = TestApp.Read(() => preview.ViewModel.SelectedItem.Styles.ToList());
+            Assert.True(TestApp.Read(() => FindAll<Button>(preview).Single(b => b.Text == "Shop the look").IsEnabled));
             await TestApp.Tap(preview.ViewModel.OpenStylesCommand);
             Assert.Contains("Floral Midi Dress", Launcher.Texts(TestApp.Read(() => Find<PreviewItemStylesActionSheetPage>(PageFlowManager.TabbedPage.CurrentPage))));
             var product = (ProductPage)await TestApp.Tap(styles.Single(s => s.Value == "W2001").OpenProductCommand);
@@ -35,6 +37,7 @@ namespace Obdeno.Tests
             // A shopper of men's wear sees the men's look of a section.
             await TapTab(TabType.Home);
             await TestApp.Tap(home.ViewModel.SelectGenderCommand, Gender.Male);
+            Assert.Equal(new[] { "Men" }, TestApp.ChosenGender(home));
             preview = (PreviewPage)await TestApp.Tap(home.ViewModel.SectionTappedCommand, sections[1]);
             Assert.Equal(new[] { "M3001", "M3002" }, TestApp.Read(() => preview.ViewModel.SelectedItem.Styles.Select(s => s.Value).ToList()));
         }
@@ -80,9 +83,11 @@ namespace Obdeno.Tests
 
             await Search(search, "jeans");
             Assert.Equal(new[] { "Slim Fit Jeans", "Relaxed Jeans" }, Shown(search));
+            Assert.DoesNotContain(SearchNoResults, Launcher.Texts(search));
 
             await Search(search, "sequins");
             Assert.Empty(Shown(search));
+            Assert.Contains(SearchNoResults, Launcher.Texts(search));
             Assert.Equal(ActionVisibilityState.NoResults, search.ViewModel.SearchActionState);
         }
 
@@ -308,15 +313,15 @@ namespace Obdeno.Tests
             return TestApp.Tap(button.Command);
         }
 
-        /// <summary>Picks the options as the page's pickers do (null clears one), then applies them.</summary>
+        /// <summary>Picks the options in the page's pickers (null clears one), then applies them.</summary>
         static async Task Refine(ShopCategoryPage page, params (string key, string option)[] choices)
         {
             await Launcher.RunOnUiThread(() =>
             {
                 foreach (var (key, option) in choices)
                 {
-                    var refinement = page.ViewModel.Refine.Refinements.Single(r => r.Key == key);
-                    refinement.SelectedOption = refinement.Options.SingleOrDefault(o => o.Text == option);
+                    var picker = FindAll<Picker>(page).Single(p => ((RefinementViewModel)p.BindingContext).Key == key);
+                    picker.SelectedIndex = option == null ? -1 : picker.Items.IndexOf(option);
                 }
             });
             await TestApp.Tap(page.ViewModel.ApplyRefineCommand);

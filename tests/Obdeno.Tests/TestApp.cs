@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using AndroidHost;
+using Xamarin.Forms;
 using Xunit;
 
 // The app keeps process-wide state (Xamarin.Forms' Application.Current, the containers, the phone's
@@ -70,6 +71,10 @@ namespace Obdeno.Tests
 
         /// <summary>Reads a value on the app's main thread.</summary>
         public static T Read<T>(Func<T> read) => Launcher.RunOnUiThread(read).GetAwaiter().GetResult();
+
+        /// <summary>The gender buttons that Home shows as chosen.</summary>
+        public static string[] ChosenGender(HomePage home) =>
+            Read(() => ((StackLayout)((StackLayout)home.Content).Children[0]).Children.OfType<Button>().Where(b => b.FontAttributes == FontAttributes.Bold).Select(b => b.Text).ToArray());
 
         /// <summary>Resolves a service from the running app's container.</summary>
         public static T Resolve<T>() => AppContainer.Resolve<T>();
