@@ -68,7 +68,7 @@ namespace Obdeno
                     MaxQuantity = 1,
                     Size = sku.Size.Value,
                     Color = color,
-                    Price = sku.ListPrice,
+                    Price = sku.Price,
                     AddedOn = DateTime.UtcNow,
                     BaseImageUrl = this._product.Product.BaseImageUrl,
                     Image = this._product.Image

@@ -44,6 +44,10 @@ namespace Obdeno
             string cookies = null)
         {
             var url = BuildUrl(server, resource);
+            if (handleCookies)
+            {
+                await RestoreSessionCookie();
+            }
             var mediaType = contentType == ContentTypes.Xml ? XML_MEDIA_TYPE : JSON_MEDIA_TYPE;
             var allHeaders = new Dictionary<string, object>(headers ?? new Dictionary<string, object>());
             if (useLoginHeader)
@@ -138,10 +142,27 @@ namespace Obdeno
         /// <summary>
         /// The cookie header the shared container holds for the frontend host.
         /// </summary>
-        public static Task<string> GetCookieHeader()
+        public static async Task<string> GetCookieHeader()
         {
             var frontendUrl = AppContainer.Resolve<ApiManager>().FrontendUrl;
-            return Task.FromResult(AppContainer.Resolve<CookieContainer>().GetCookieHeader(new Uri(frontendUrl)));
+            await RestoreSessionCookie();
+            return AppContainer.Resolve<CookieContainer>().GetCookieHeader(new Uri(frontendUrl));
+        }
+
+        /// <summary>
+        /// The shared cookie container starts empty on each start of the app, while the signed-in
+        /// user is stored with the token, which is the value of the session's auth cookie. While
+        /// the container lacks that cookie, it is put back from the token for the frontend host.
+        /// </summary>
+        static async Task RestoreSessionCookie()
+        {
+            var cookieContainer = AppContainer.Resolve<CookieContainer>();
+            var frontendUrl = AppContainer.Resolve<ApiManager>().FrontendUrl;
+            var token = (await AppContainer.Resolve<UserManager>().GetUser())?.Token;
+            if (token != null && frontendUrl != null && await cookieContainer.GetCookie(ApiConstants.CookieAuthKey) == null)
+            {
+                cookieContainer.Add(new Uri(frontendUrl), new Cookie(ApiConstants.CookieAuthKey, token, "/"));
+            }
         }
 
         static T ParseResponse<T>(string text, bool parseResponse, ContentTypes contentType)

@@ -132,6 +132,20 @@ namespace Obdeno
         /// </summary>
         public int SkuCodeId { get; private set; }
 
+        /// <summary>
+        /// Rows of one saved SKU are the same row, so a row built again for that SKU finds the
+        /// shown one in the list; any other row is only itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return ReferenceEquals(this, obj) || (SkuCodeId != 0 && (obj as ProductListItemViewModel)?.SkuCodeId == SkuCodeId);
+        }
+
+        public override int GetHashCode()
+        {
+            return SkuCodeId != 0 ? SkuCodeId : base.GetHashCode();
+        }
+
         public string EnsembleId { get; private set; }
 
         public bool IsEnsemble

@@ -391,7 +391,7 @@ namespace Obdeno
                     MaxQuantity = _isBopis ? SelectedStore.Qty : _currentSku.Qty,
                     Size = _currentSku.Size.Value,
                     Color = _currentSku.Color.Value,
-                    Price = _currentSku.ListPrice,
+                    Price = _currentSku.Price,
                     AddedOn = DateTime.UtcNow,
                     BaseImageUrl = _product.BaseImageUrl,
                     Image = ThumbnailUrl,

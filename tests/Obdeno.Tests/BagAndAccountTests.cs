@@ -37,19 +37,21 @@ namespace Obdeno.Tests
             ResetJane();
             await SignIn(Jane, JanePassword);
 
-            var product = await OpenProduct("W2001");
+            // The blouse is on sale: $39.50, was $59.00.
+            var product = await OpenProduct("W1002");
             await TestApp.Tap(product.ViewModel.SelectSizeCommand, product.ViewModel.Sizes.Single(s => s.FullSize == "M"));
             await TestApp.Tap(product.ViewModel.AddToBagCommand);
             var bag = (MyBagPage)await OpenTab(TabType.MyBag);
 
-            var line = bag.ViewModel.Items.Single(i => i.ProductName == "Floral Midi Dress");
+            var line = bag.ViewModel.Items.Single(i => i.ProductName == "Wrap Blouse");
             Assert.Equal("M", line.Size);
-            Assert.Contains("$103.00", Launcher.Texts(bag));
-            Assert.Contains(JaneBag(), l => (int)l["SkuId"] == 200103);
+            Assert.Equal(39.5m, line.Price);
+            Assert.Contains("$63.50", Launcher.Texts(bag));
+            Assert.Contains(JaneBag(), l => (int)l["SkuId"] == 100202);
 
             await TestApp.Tap(bag.ViewModel.RemoveItemCommand, line);
-            Assert.DoesNotContain(bag.ViewModel.Items, i => i.ProductName == "Floral Midi Dress");
-            Assert.DoesNotContain(JaneBag(), l => (int)l["SkuId"] == 200103);
+            Assert.DoesNotContain(bag.ViewModel.Items, i => i.ProductName == "Wrap Blouse");
+            Assert.DoesNotContain(JaneBag(), l => (int)l["SkuId"] == 100202);
         }
 
         [Fact]
@@ -65,16 +67,10 @@ namespace Obdeno.Tests
             await LogIn((PreLogInPage)await TestApp.Tap(dialog.ViewModel.LogInCommand), Jane, JanePassword);
             var checkout = Assert.IsType<CheckoutPage>(await Launcher.WaitForPage<CheckoutPage>());
 
-            var url = new Uri(checkout.ViewModel.PaymentUrl);
-            Assert.Contains("ismobileapp=1", url.Query);
-            var cookies = Android.Webkit.CookieManager.Instance.GetCookie(url.ToString());
-            Assert.Contains(ServerData.AuthCookie + "=", cookies);
+            Assert.Contains("ismobileapp=1", new Uri(checkout.ViewModel.PaymentUrl).Query);
             // The web page, opened with the cookies handed to the phone, checks out the guest's
             // line and the one Jane's account held.
-            using var client = new HttpClient();
-            var request = new HttpRequestMessage(HttpMethod.Get, Launcher.ServerUrl + url.PathAndQuery);
-            request.Headers.Add("Cookie", cookies);
-            var page = await (await client.SendAsync(request)).Content.ReadAsStringAsync();
+            var page = await WebCheckout(checkout);
             Assert.Contains("Wrap Blouse", page);
             Assert.Contains("Ribbed Tank Top", page);
         }
@@ -100,6 +96,15 @@ namespace Obdeno.Tests
             await TestApp.Tap(product.ViewModel.AddToWishlistCommand);
             Assert.False(listed.IsInWishlist);
             Assert.DoesNotContain(JaneWishlist(), skuId => skuId == 200101);
+
+            // On the Wishlist tab, removing one of her two saved products (Yes) takes its row away.
+            var wishlist = (WishlistPage)await OpenTab(TabType.Wishlist);
+            var rows = TestApp.Read(() => Find<ProductsListView>(wishlist));
+            await TestApp.Tap(rows.AddToWishlistCommand, TestApp.Read(() => rows.Items.Single(p => p.Name == "Slim Fit Jeans")));
+            await Answer("Yes");
+            Assert.DoesNotContain(JaneWishlist(), skuId => skuId == 300101);
+            Assert.Equal(new[] { "Satin Slip Dress" }, TestApp.Read(() => rows.Items.Select(p => p.Name).ToArray()));
+            Assert.DoesNotContain("Slim Fit Jeans", Launcher.Texts(wishlist));
         }
 
         [Fact]
@@ -114,6 +119,16 @@ namespace Obdeno.Tests
             Assert.Contains(Localized("SignOut"), Launcher.Texts(more));
             var bag = (MyBagPage)await OpenTab(TabType.MyBag);
             Assert.Contains("Ribbed Tank Top", Launcher.Texts(bag));
+
+            // Started again on its data folder, the app is still in Jane's session: her wishlist,
+            // the bag her account now holds and the checkout load.
+            ResetJane(new JsonObject { ["SkuId"] = 400101, ["Qty"] = 1, ["StoreId"] = null, ["IsGift"] = false });
+            await TestApp.Start(Launcher.DataFolder);
+            Assert.Contains("Satin Slip Dress", Launcher.Texts(await OpenTab(TabType.Wishlist)));
+            bag = (MyBagPage)await OpenTab(TabType.MyBag);
+            Assert.Contains("Oxford Shirt", Launcher.Texts(bag));
+            var checkout = Assert.IsType<CheckoutPage>(await TestApp.Tap(bag.ViewModel.CheckoutCommand));
+            Assert.Contains("Oxford Shirt", await WebCheckout(checkout));
         }
 
         [Fact]
@@ -404,13 +419,33 @@ namespace Obdeno.Tests
             return (SignUpPage)await TestApp.Tap(dialog.ViewModel.SignUpCommand);
         }
 
-        static T Find<T>(Element element) where T : Element
+        /// <summary>Taps the button of the open dialog that reads the localized text of the key.</summary>
+        static Task<PageBase> Answer(string key)
         {
-            if (element is T found)
+            var text = Localized(key);
+            var button = TestApp.Read(() => Find<Button>(Find<DialogPage>(PageFlowManager.RootPage), b => b.Text == text));
+            return TestApp.Tap(button.Command);
+        }
+
+        /// <summary>The web checkout page, fetched with the cookies the app handed to the phone.</summary>
+        static async Task<string> WebCheckout(CheckoutPage checkout)
+        {
+            var url = new Uri(checkout.ViewModel.PaymentUrl);
+            var cookies = Android.Webkit.CookieManager.Instance.GetCookie(url.ToString());
+            Assert.Contains(ServerData.AuthCookie + "=", cookies);
+            using var client = new HttpClient();
+            var request = new HttpRequestMessage(HttpMethod.Get, Launcher.ServerUrl + url.PathAndQuery);
+            request.Headers.Add("Cookie", cookies);
+            return await (await client.SendAsync(request)).Content.ReadAsStringAsync();
+        }
+
+        static T Find<T>(Element element, Func<T, bool> match = null) where T : Element
+        {
+            if (element is T found && (match == null || match(found)))
             {
                 return found;
             }
-            return ((IElementController)element).LogicalChildren.Select(Find<T>).FirstOrDefault(e => e != null);
+            return ((IElementController)element).LogicalChildren.Select(e => Find(e, match)).FirstOrDefault(e => e != null);
         }
     }
 }
