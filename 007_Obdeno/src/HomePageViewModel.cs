@@ -36,6 +36,8 @@ namespace Obdeno
             MessagingCenter.Subscribe<Application>(this, "LANGUAGE_CHANGED", sender => LoadSections(), Application.Current);
             // A gender saved later (the gender page of the first run, a tap here) is the one shown.
             MessagingCenter.Subscribe<LocalDataManager>(this, Messages.GENDER_CHANGED_EVENT, async sender => Gender = await sender.GetUserGender() ?? Gender, AppContainer.Resolve<LocalDataManager>());
+            // A user who signs in brings the account's gender, as App.InitializeApp takes it first.
+            AppContainer.Resolve<UserManager>().LoggedIn += (sender, args) => Gender = args.User.Gender;
         }
 
         public ICommand SectionTappedCommand { get; private set; }

@@ -118,6 +118,7 @@ namespace Obdeno.Tests
 
             Assert.True(await LoggedIn());
             Assert.Contains(Localized("SignOut"), Launcher.Texts(more));
+            Assert.Equal(new[] { "Women" }, TestApp.ChosenGender(home));
             var bag = (MyBagPage)await OpenTab(TabType.MyBag);
             Assert.Contains("Ribbed Tank Top", Launcher.Texts(bag));
 
