@@ -7,8 +7,8 @@ namespace IO.Branch.Referral
 {
     /// <summary>
     /// The class-level part of AndroidNativeBranch, the C# name of the SDK's io.branch.referral.Branch:
-    /// its registration, member table, wrapping constructor and the handler delegate cache of the
-    /// members bound in AndroidNativeBranch.cs and AndroidNativeBranch.2.cs.
+    /// its registration, member table, wrapping constructor, the instance getter and the handler
+    /// delegate cache of the members bound in AndroidNativeBranch.cs and AndroidNativeBranch.2.cs.
     /// </summary>
     [Register("io/branch/referral/Branch", DoNotGenerateAcw = true)]
     public partial class AndroidNativeBranch
@@ -65,6 +65,27 @@ namespace IO.Branch.Referral
         /// </summary>
         protected AndroidNativeBranch(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        /// <summary>
+        /// The SDK's one instance for the context and the Branch key. Static, so no handler.
+        /// </summary>
+        [Register("getInstance", "(Landroid/content/Context;Ljava/lang/String;)Lio/branch/referral/Branch;", "")]
+        public static unsafe AndroidNativeBranch GetInstance(global::Android.Content.Context p0, string p1)
+        {
+            IntPtr native_p1 = JNIEnv.NewString(p1);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[1] = new JniArgumentValue(native_p1);
+                var __rm = _members.StaticMethods.InvokeObjectMethod("getInstance.(Landroid/content/Context;Ljava/lang/String;)Lio/branch/referral/Branch;", __args);
+                return global::Java.Lang.Object.GetObject<AndroidNativeBranch>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p1);
+            }
         }
 
 #pragma warning disable 0169

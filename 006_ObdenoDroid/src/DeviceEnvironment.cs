@@ -3,14 +3,15 @@ using Android;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
+using Android.Net;
 using Android.OS;
 using AndroidUri = Android.Net.Uri;
 
 namespace Obdeno.Droid
 {
     /// <summary>
-    /// The phone around the app: its permissions, clipboard and vibrator, and the other apps that
-    /// passes, mails, the store, the settings and shares are handed to.
+    /// The phone around the app: its network, permissions, clipboard and vibrator, and the other
+    /// apps that passes, mails, the store, the settings and shares are handed to.
     /// </summary>
     public class DeviceEnvironment : IEnvironment
     {
@@ -26,10 +27,7 @@ namespace Obdeno.Droid
             preferences = new Preferences(context);
         }
 
-        /// <summary>
-        /// The phone here is always online.
-        /// </summary>
-        public bool IsInternetAvailable => true;
+        public bool IsInternetAvailable => ((ConnectivityManager)context.GetSystemService(Context.ConnectivityService)).ActiveNetworkInfo?.IsConnected == true;
 
         public PermissionStatus LocationMonitoringStatus => StatusOf(Manifest.Permission.AccessFineLocation);
 

@@ -23,11 +23,6 @@ namespace Obdeno.Droid
             this.context = context;
         }
 
-        /// <summary>
-        /// Whether the SDK may follow the phone's location, as the user allowed.
-        /// </summary>
-        public bool LocationUpdatesEnabled { get; private set; }
-
         public Task Initialize()
         {
             if (actionRegistry == null)
@@ -38,9 +33,11 @@ namespace Obdeno.Droid
             return Task.CompletedTask;
         }
 
+        /// <summary>
+        /// The messaging SDK is given no location here.
+        /// </summary>
         public void SetLocationUpdates(PermissionStatus permissionStatus)
         {
-            LocationUpdatesEnabled = permissionStatus == PermissionStatus.Allowed;
         }
 
         public int GetUnreadInboxMessagesCount()

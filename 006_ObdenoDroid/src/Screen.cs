@@ -19,18 +19,14 @@ namespace Obdeno.Droid
         public float ScreenScaleFactor => context.Resources.DisplayMetrics.Density;
 
         /// <summary>
-        /// Whether the status bar is shown; the app hides it until its tabs are ready.
+        /// The app hides the status bar until its tabs are ready; the renderer here draws none.
         /// </summary>
-        public bool IsStatusBarVisible { get; private set; } = true;
-
         public void HideStatusBar()
         {
-            IsStatusBarVisible = false;
         }
 
         public void ShowStatusBar()
         {
-            IsStatusBarVisible = true;
         }
 
         public Rectangle SafeAreaInsets => new Rectangle();

@@ -31,16 +31,7 @@ namespace Obdeno
         public int SelectedIndex
         {
             get { return _selectedIndex; }
-            set
-            {
-                SetProperty(ref _selectedIndex, value);
-                RaisePropertyChanged(nameof(SelectedImage));
-            }
-        }
-
-        public ImageGalleryItemViewModel SelectedImage
-        {
-            get { return Images.ElementAtOrDefault(SelectedIndex); }
+            set { SetProperty(ref _selectedIndex, value); }
         }
 
         public ICommand CloseCommand { get; private set; }

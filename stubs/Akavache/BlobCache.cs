@@ -13,34 +13,23 @@ namespace Akavache
         /// </summary>
         public const string DataFolderVariable = "OBDENO_DATA_DIR";
 
-        static string applicationName;
-        static string dataFolder;
         static IBlobCache localMachine;
         static ISecureBlobCache secure;
         static IBlobCache userAccount;
 
         /// <summary>
-        /// Names the app's folder under the user's local application data; the entry assembly's
-        /// name unless set.
+        /// Names the app's folder under the user's local application data: the entry assembly's
+        /// name.
         /// </summary>
-        public static string ApplicationName
-        {
-            get => applicationName ?? Assembly.GetEntryAssembly()?.GetName().Name ?? "Akavache";
-            set => applicationName = value;
-        }
+        public static string ApplicationName => Assembly.GetEntryAssembly()?.GetName().Name ?? "Akavache";
 
         /// <summary>
         /// The folder under which each store has its own folder: the folder named by
-        /// OBDENO_DATA_DIR, else ApplicationName under the local application data. Setting it
-        /// only affects stores that are first used afterwards.
+        /// OBDENO_DATA_DIR, else ApplicationName under the local application data.
         /// </summary>
-        public static string DataFolder
-        {
-            get => dataFolder
-                   ?? Environment.GetEnvironmentVariable(DataFolderVariable)
-                   ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), ApplicationName);
-            set => dataFolder = value;
-        }
+        public static string DataFolder =>
+            Environment.GetEnvironmentVariable(DataFolderVariable)
+            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), ApplicationName);
 
         /// <summary>
         /// Data that can be fetched again, such as downloads and configuration.

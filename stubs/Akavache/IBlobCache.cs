@@ -22,9 +22,7 @@ namespace Akavache
         /// When the key was last written, or null when it is missing or expired.
         /// </summary>
         IObservable<DateTimeOffset?> GetCreatedAt(string key);
-        IObservable<Unit> Flush();
         IObservable<Unit> Invalidate(string key);
-        IObservable<Unit> InvalidateAll();
         IScheduler Scheduler { get; }
     }
 

@@ -102,14 +102,6 @@ namespace Akavache
             });
         }
 
-        /// <summary>
-        /// Every write reaches its file before it completes, so there is nothing left to flush.
-        /// </summary>
-        public IObservable<Unit> Flush()
-        {
-            return Run(() => Unit.Default);
-        }
-
         public IObservable<Unit> Invalidate(string key)
         {
             return queue.EnqueueOperation(key, () =>
@@ -119,18 +111,6 @@ namespace Akavache
                     Remove(key);
                     return Unit.Default;
                 }
-            });
-        }
-
-        public IObservable<Unit> InvalidateAll()
-        {
-            return Run(() =>
-            {
-                foreach (var key in Entries.Keys.ToList())
-                {
-                    Remove(key);
-                }
-                return Unit.Default;
             });
         }
 

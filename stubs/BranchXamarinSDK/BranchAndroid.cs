@@ -1,23 +1,26 @@
-// Stand-in for BranchXamarinSDK's BranchAndroid (not served here): starts a session and reports the
-// opening link's data. No Branch server exists here, so a link's data are its query parameters.
+// Stand-in for BranchXamarinSDK's BranchAndroid (not served here): hands the session to the SDK's
+// Android binding (002) and reports the opening link's data. No Branch server or Java SDK exists
+// here, so a link's data are its query parameters.
 using System;
 using System.Collections.Generic;
 using System.Web;
+using Android.App;
+using IO.Branch.Referral;
 
 namespace BranchXamarinSDK
 {
     public static class BranchAndroid
     {
-        public static string BranchKey { get; private set; }
-
         /// <summary>
-        /// Completes the session at once: with no link the data are empty, with a link URI its
-        /// query parameters are the link data. A link that is not an absolute URI is reported as
-        /// a session error.
+        /// Starts the SDK's session for the activity with the link, then completes it at once: with
+        /// no link the data are empty, with a link URI its query parameters are the link data. A
+        /// link that is not an absolute URI is reported as a session error.
         /// </summary>
-        public static void Init(object context, string branchKey, IBranchSessionInterface callback, string link = null)
+        public static void Init(Activity activity, string branchKey, IBranchSessionInterface callback, string link = null)
         {
-            BranchKey = branchKey;
+            // No Java SDK runs here to call a listener back.
+            AndroidNativeBranch.GetInstance(activity, branchKey).InitSession((AndroidNativeBranch.IBranchReferralInitListener)null, true,
+                string.IsNullOrEmpty(link) ? null : Android.Net.Uri.Parse(link), activity);
             var data = new Dictionary<string, object>();
             if (!string.IsNullOrEmpty(link))
             {

@@ -32,12 +32,8 @@ namespace Firebase.Messaging
 				return;
 			foreach (var key in extras.KeySet ())
 				Data [key] = extras.GetString (key);
-			From = extras.GetString ("from");
-			MessageId = extras.GetString ("google.message_id");
 		}
 
 		public IDictionary<string, string> Data { get; private set; }
-		public string From { get; private set; }
-		public string MessageId { get; private set; }
 	}
 }

@@ -2,6 +2,7 @@
 // HttpClientHandler; when the environment variable OBDENO_SERVER_URL is set (e.g.
 // http://127.0.0.1:5080) every request goes to that server instead, path and query kept and the
 // original host sent in X-Forwarded-Host. Cookies stay keyed by the original URL, as on the phone.
+// A phone without a network (Android.Net.ConnectivityManager) reaches no server.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -25,6 +26,10 @@ namespace ModernHttpClient
 
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
+            if (!Android.Net.ConnectivityManager.PhoneConnected)
+            {
+                throw new HttpRequestException("The phone has no network.");
+            }
             var server = Environment.GetEnvironmentVariable(ServerUrlVariable);
             if (string.IsNullOrEmpty(server))
             {

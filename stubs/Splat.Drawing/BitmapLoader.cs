@@ -14,7 +14,7 @@ namespace Splat
 
     public static class BitmapLoader
     {
-        public static IBitmapLoader Current { get; set; } = new SkiaBitmapLoader();
+        public static IBitmapLoader Current { get; } = new SkiaBitmapLoader();
     }
 
     class SkiaBitmapLoader : IBitmapLoader
@@ -47,9 +47,6 @@ namespace Splat
         {
             this.bitmap = bitmap;
         }
-
-        public float Width => bitmap.Width;
-        public float Height => bitmap.Height;
 
         public Task Save(CompressedBitmapFormat format, float quality, Stream target)
         {

@@ -13,8 +13,6 @@ namespace Splat
 
     public interface IBitmap : IDisposable
     {
-        float Width { get; }
-        float Height { get; }
         Task Save(CompressedBitmapFormat format, float quality, Stream target);
     }
 }

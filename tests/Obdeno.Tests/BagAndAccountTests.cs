@@ -117,46 +117,35 @@ namespace Obdeno.Tests
         }
 
         [Fact]
-        public async Task WrongPasswordShowsTheErrorAndStaysSignedOut()
+        public async Task WrongPasswordOrNoNetworkShowsTheErrorAndStaysSignedOut()
         {
             await TestApp.AtHome();
             ResetJane();
 
             var page = await SignIn(Jane, "wrong");
 
-            Assert.IsType<LogInPage>(page);
+            var login = Assert.IsType<LogInPage>(page);
             Assert.Contains(Localized("AuthenticationFailed"), Launcher.Texts(PageFlowManager.RootPage));
             Assert.False(await LoggedIn());
-        }
 
-        [Fact]
-        public async Task SignUpCreatesTheAccountOnTheServer()
-        {
-            var email = $"new.{Guid.NewGuid():N}@example.com";
-            await TestApp.AtHome();
-            var signUp = await OpenSignUp();
-
-            await Set(() =>
+            // The phone loses its network: the right password gets the offline message.
+            Android.Net.ConnectivityManager.PhoneConnected = false;
+            try
             {
-                signUp.ViewModel.FirstName = "Ann";
-                signUp.ViewModel.LastName = "Lee";
-                signUp.ViewModel.Zip = "10002";
-                signUp.ViewModel.Email = email;
-                signUp.ViewModel.Password = "Secret12";
-            });
-            var gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
-            await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
-
-            Assert.True(await LoggedIn());
-            lock (Server.Sync)
+                await Set(() => login.ViewModel.Password = JanePassword);
+                await TestApp.Tap(login.ViewModel.LogInCommand);
+                Assert.Contains(Localized("NoInternetConnectionInstructions"), Launcher.Texts(PageFlowManager.RootPage));
+            }
+            finally
             {
-                Assert.Equal("Ann", (string)Server.Accounts[email]["FirstName"]);
+                Android.Net.ConnectivityManager.PhoneConnected = true;
             }
         }
 
         [Fact]
-        public async Task SignUpRefusesAMalformedEmail()
+        public async Task SignUpRefusesAMalformedEmailThenCreatesTheAccountOnTheServer()
         {
+            var email = $"new.{Guid.NewGuid():N}@example.com";
             await TestApp.AtHome();
             var signUp = await OpenSignUp();
 
@@ -168,13 +157,18 @@ namespace Obdeno.Tests
                 signUp.ViewModel.Email = "ann.lee@example";
                 signUp.ViewModel.Password = "Secret12";
             });
-            var page = await TestApp.Tap(signUp.ViewModel.SignUpCommand);
-
-            Assert.Same(signUp, page);
+            Assert.Same(signUp, await TestApp.Tap(signUp.ViewModel.SignUpCommand));
             Assert.Equal(Localized("EmailIsIncorrect"), signUp.ViewModel.ErrorMessage);
+
+            await Set(() => signUp.ViewModel.Email = email);
+            var gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
+            await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
+
+            Assert.True(await LoggedIn());
             lock (Server.Sync)
             {
                 Assert.False(Server.Accounts.ContainsKey("ann.lee@example"));
+                Assert.Equal("Ann", (string)Server.Accounts[email]["FirstName"]);
             }
         }
 

@@ -18,13 +18,14 @@ namespace Obdeno.Tests
         }
 
         [Fact]
-        public void BranchShortLinkBuilderReachesItsJavaMethods()
+        public void BranchShortLinkBuilderChainReachesItsJavaMethods()
         {
             var builder = new IO.Branch.Referral.BranchShortLinkBuilder(Android.App.Application.Context);
-            builder.SetChannel("store");
+            Assert.Same(builder, builder.SetChannel("store").SetFeature("share"));
             _ = builder.ShortUrl;
             Assert.True(Reached("io/branch/referral/BranchShortLinkBuilder.<init>.(Landroid/content/Context;)V"));
             Assert.True(Reached("io/branch/referral/BranchShortLinkBuilder.setChannel.(Ljava/lang/String;)Lio/branch/referral/BranchShortLinkBuilder;"));
+            Assert.True(Reached("io/branch/referral/BranchShortLinkBuilder.setFeature.(Ljava/lang/String;)Lio/branch/referral/BranchShortLinkBuilder;"));
             Assert.True(Reached("io/branch/referral/BranchShortLinkBuilder.getShortUrl.()Ljava/lang/String;"));
         }
 
@@ -36,10 +37,12 @@ namespace Obdeno.Tests
         }
 
         [Fact]
-        public void MixpanelGetInstanceReachesItsJavaMethod()
+        public void MixpanelInstanceAndItsPeopleReachTheirJavaMethods()
         {
-            Com.Mixpanel.Android.Mpmetrics.MixpanelAPI.GetInstance(Android.App.Application.Context, "token");
+            var mixpanel = Com.Mixpanel.Android.Mpmetrics.MixpanelAPI.GetInstance(Android.App.Application.Context, "token");
             Assert.True(Reached("com/mixpanel/android/mpmetrics/MixpanelAPI.getInstance.(Landroid/content/Context;Ljava/lang/String;)Lcom/mixpanel/android/mpmetrics/MixpanelAPI;"));
+            mixpanel.People.Identify("user");
+            Assert.True(Reached("com/mixpanel/android/mpmetrics/MixpanelAPI$People.identify.(Ljava/lang/String;)V"));
         }
     }
 }

@@ -48,7 +48,9 @@ namespace Obdeno.Tests
             Assert.Contains("Content is no longer available", Launcher.Texts(PageFlowManager.RootPage));
 
             Launcher.Stop();
+            var calls = JNIEnv.CallLog.Count;
             Assert.IsType<ShopCategoryPage>(await TestApp.Start(Launcher.DataFolder, "selratra-app://shop/women/category/tops"));
+            Assert.Contains("io/branch/referral/Branch.initSession.(Lio/branch/referral/Branch$BranchReferralInitListener;ZLandroid/net/Uri;Landroid/app/Activity;)Z", JNIEnv.CallLog.Skip(calls));
         }
 
         [Fact]
@@ -163,8 +165,10 @@ namespace Obdeno.Tests
             var chooser = await WaitForDialog<ScanChooserPage>();
             var calls = JNIEnv.CallLog.Count;
             await TestApp.Tap(chooser.ViewModel.ScanImageTappedCommand);
-            Assert.IsType<ARActivity>(TestApp.Read(() => Activity.BackStack.Last()));
+            var ar = Assert.IsType<ARActivity>(TestApp.Read(() => Activity.BackStack.Last()));
             Assert.Contains("com/beltevik/BelteVikActivity.<init>.()V", JNIEnv.CallLog.Skip(calls));
+            await Launcher.RunOnUiThread(ar.OnPostCreate); // as the SDK calls back once its camera view is up
+            Assert.Contains("com/beltevik/BelteVikCloudRecognition.setCollection.(Ljava/lang/String;Lcom/beltevik/SetCloudCollectionListener;)V", JNIEnv.CallLog.Skip(calls));
         }
 
         /// <summary>Opens the link as the phone does and waits until the app settles.</summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
+using Android.Runtime;
 using AndroidHost;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
@@ -74,12 +75,17 @@ namespace Obdeno.Tests
         [Fact]
         public async Task SearchListsTheMatchingProductsOrAnEmptyResult()
         {
+            const string track = "com/mixpanel/android/mpmetrics/MixpanelAPI.track.(Ljava/lang/String;Lorg/json/JSONObject;)V";
+            var calls = JNIEnv.CallLog.Count;
             await TestApp.AtHome();
+            Assert.Contains(track, JNIEnv.CallLog.Skip(calls));
             var search = (SearchPage)await OpenAppLink("selratra-app://search/dress");
             Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress" }, Shown(search));
 
+            calls = JNIEnv.CallLog.Count;
             await Search(search, "jeans");
             Assert.Equal(new[] { "Slim Fit Jeans", "Relaxed Jeans" }, Shown(search));
+            Assert.Contains(track, JNIEnv.CallLog.Skip(calls));
 
             await Search(search, "sequins");
             Assert.Empty(Shown(search));

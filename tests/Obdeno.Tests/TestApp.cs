@@ -41,6 +41,7 @@ namespace Obdeno.Tests
             if (homeFolder == null)
             {
                 var country = (SelectCountryPage)await FirstRun();
+                Assert.Contains("Canada", Launcher.Texts(country));
                 var page = await Tap(country.ViewModel.SelectRegionCommand, country.ViewModel.Regions.First(r => r.Name == "US"));
                 page = await Tap(((AskPage)page).ViewModel.PostponeCommand);
                 page = await Tap(((OnboardingPage)page).ViewModel.ShopNowCommand);

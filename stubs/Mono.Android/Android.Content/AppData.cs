@@ -32,6 +32,7 @@ namespace Android.Content
 		public const string VibratorService = "vibrator";
 		public const string LocationService = "location";
 		public const string FingerprintService = "fingerprint";
+		public const string ConnectivityService = "connectivity";
 
 		static readonly ConcurrentDictionary<string, SharedPreferences> preferences = new ConcurrentDictionary<string, SharedPreferences> ();
 		static readonly ConcurrentDictionary<string, Permission> permissions = new ConcurrentDictionary<string, Permission> ();
@@ -89,6 +90,8 @@ namespace Android.Content
 				return (Java.Lang.Object) services.GetOrAdd (name, _ => new Android.Locations.LocationManager ());
 			case FingerprintService:
 				return (Java.Lang.Object) services.GetOrAdd (name, _ => new Android.Hardware.Fingerprints.FingerprintManager ());
+			case ConnectivityService:
+				return (Java.Lang.Object) services.GetOrAdd (name, _ => new Android.Net.ConnectivityManager ());
 			}
 			return null;
 		}

@@ -1,7 +1,8 @@
 // Stand-in for the Android runtime (Mono.Android): the phone's hardware and system parts that the
 // app head asks about: its display (1080 x 1920 pixels at density 3), text formatting of text
 // views, the web view's cookie store, the location service (no position fix unless one is set;
-// no geocoding data, so no addresses) and the fingerprint sensor (none), and org.json objects.
+// no geocoding data, so no addresses), the connectivity service (connected unless a run sets it
+// off), the fingerprint sensor (none), and org.json objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -204,6 +205,29 @@ namespace Android.Locations
 		{
 			return Task.FromResult<IList<Address>> (PhoneAddress == null ? new List<Address> () : new List<Address> { PhoneAddress });
 		}
+	}
+}
+
+namespace Android.Net
+{
+	/// <summary>The connectivity service: the phone has a network unless a run sets it off.</summary>
+	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
+	public partial class ConnectivityManager : Java.Lang.Object
+	{
+		internal ConnectivityManager () { }
+
+		/// <summary>Whether the phone has a network (stand-in; tests may set it off).</summary>
+		public static bool PhoneConnected { get; set; } = true;
+
+		public virtual NetworkInfo ActiveNetworkInfo => PhoneConnected ? new NetworkInfo () : null;
+	}
+
+	[Register ("android/net/NetworkInfo", DoNotGenerateAcw = true)]
+	public partial class NetworkInfo : Java.Lang.Object
+	{
+		internal NetworkInfo () { }
+
+		public virtual bool IsConnected => ConnectivityManager.PhoneConnected;
 	}
 }
 

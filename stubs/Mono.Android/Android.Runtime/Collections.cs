@@ -81,12 +81,6 @@ namespace Android.Runtime
 
 	public partial class JavaCollection
 	{
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JavaVM.Take (handle, transfer);
-			return value as ICollection ?? (value is IEnumerable ? JavaVM.ToList<object> ((IEnumerable) value) : null);
-		}
-
 		public static IntPtr ToLocalJniHandle (ICollection items)
 		{
 			return JavaVM.NewObject (items);
@@ -107,22 +101,9 @@ namespace Android.Runtime
 		}
 	}
 
-	public partial class JavaSet
+	public partial class JavaSet<T>
 	{
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return JavaCollection.FromJniHandle (handle, transfer);
-		}
-
-		public static IntPtr ToLocalJniHandle (ICollection items)
-		{
-			return JavaVM.NewObject (items);
-		}
-	}
-
-	public partial class JavaSet<T> : JavaSet
-	{
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			var value = JavaVM.Take (handle, transfer);
 			return value as ICollection<T> ?? (value is IEnumerable ? new HashSet<T> (JavaVM.ToList<T> ((IEnumerable) value)) : null);
@@ -168,11 +149,6 @@ namespace Android.Runtime
 
 	public static partial class CharSequence
 	{
-		public static IntPtr ToLocalJniHandle (string value)
-		{
-			return JNIEnv.NewString (value);
-		}
-
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value)
 		{
 			return value == null ? IntPtr.Zero : JNIEnv.NewString (value.ToString ());

@@ -1,7 +1,8 @@
 // Stand-in for the Android runtime (Mono.Android): Android.Runtime.JNIEnv, the JNI calls of the
 // bindings. Strings and arrays handed to Java are kept in the stand-in VM's object table and come
-// back unchanged; a call into a Java method or field returns its type's default (no Java code
-// exists here) and is recorded in CallLog as "jni/class/Name.member.(signature)".
+// back unchanged; a call into a Java method or field returns its type's default, or a new object
+// for a method that returns one (no Java code exists here), and is recorded in CallLog as
+// "jni/class/Name.member.(signature)".
 using System;
 using System.Collections.Concurrent;
 using System.Reflection;
@@ -26,8 +27,6 @@ namespace Android.Runtime
 		{
 			Log (JavaVM.GetMemberName (memberId));
 		}
-
-		public static IntPtr Handle => IntPtr.Zero;
 
 		// Classes, methods and fields
 
@@ -84,11 +83,6 @@ namespace Android.Runtime
 			return obj != IntPtr.Zero;
 		}
 
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2)
-		{
-			return ref1 == ref2 || (JavaVM.GetValue (ref1) != null && JavaVM.GetValue (ref1) == JavaVM.GetValue (ref2));
-		}
-
 		/// <summary>The JNI name of a type: its [Register] name or that of its nearest registered base.</summary>
 		public static string GetJniName (Type type)
 		{
@@ -123,11 +117,6 @@ namespace Android.Runtime
 			return value == null || value is IJavaObject ? jobject : JavaVM.NewObject (value);
 		}
 
-		public static IntPtr NewLocalRef (IntPtr jobject)
-		{
-			return NewGlobalRef (jobject);
-		}
-
 		public static void DeleteGlobalRef (IntPtr jobject)
 		{
 			JavaVM.DeleteRef (jobject);
@@ -138,19 +127,9 @@ namespace Android.Runtime
 			JavaVM.DeleteRef (jobject);
 		}
 
-		public static void DeleteWeakGlobalRef (IntPtr jobject)
-		{
-			JavaVM.DeleteRef (jobject);
-		}
-
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;
-		}
-
-		public static IntPtr ToJniHandle (IJavaObject value)
-		{
-			return ToLocalJniHandle (value);
 		}
 
 		// Construction
@@ -197,32 +176,12 @@ namespace Android.Runtime
 			return CreateInstance (jniClassName.Replace ('.', '/'), jniCtorSignature);
 		}
 
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
-		{
-			return StartCreateInstance (jniClassName, jniCtorSignature);
-		}
-
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
-		{
-			return StartCreateInstance (jniClassName, jniCtorSignature);
-		}
-
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
-
-		public static IntPtr AllocObject (string jniClassName)
-		{
-			return JavaVM.NewInstance (jniClassName.Replace ('.', '/'));
-		}
-
-		public static IntPtr AllocObject (Type type)
-		{
-			return JavaVM.NewInstance (GetJniName (type));
-		}
 
 		// Strings
 
@@ -238,11 +197,6 @@ namespace Android.Runtime
 			return v == null ? null : v as string ?? v.ToString ();
 		}
 
-		public static string GetCharSequence (IntPtr jobject, JniHandleOwnership transfer)
-		{
-			return GetString (jobject, transfer);
-		}
-
 		// Arrays
 
 		public static IntPtr NewArray<T> (T [] array)
@@ -250,39 +204,11 @@ namespace Android.Runtime
 			return array == null ? IntPtr.Zero : JavaVM.NewObject (array.Clone ());
 		}
 
-		public static IntPtr NewArray (Array value, Type elementType)
-		{
-			return value == null ? IntPtr.Zero : JavaVM.NewObject (ConvertArray (value, elementType));
-		}
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			var array = JavaVM.GetValue (array_ptr) as Array;
-			return array == null ? 0 : array.Length;
-		}
-
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			var array = JavaVM.GetValue (array_ptr) as Array;
 			JavaVM.Release (array_ptr, transfer);
 			return array == null ? null : ConvertArray (array, element_type ?? array.GetType ().GetElementType ());
-		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr)
-		{
-			return (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-		}
-
-		public static T GetArrayItem<T> (IntPtr array_ptr, int index)
-		{
-			var array = JavaVM.GetValue (array_ptr) as Array;
-			return (T) ConvertElement (array.GetValue (index), typeof (T));
-		}
-
-		public static void SetArrayItem<T> (IntPtr array_ptr, int index, T value)
-		{
-			var array = JavaVM.GetValue (array_ptr) as Array;
-			array.SetValue (ConvertElement (value, array.GetType ().GetElementType ()), index);
 		}
 
 		public static void CopyArray<T> (IntPtr src, T [] dest)
@@ -342,7 +268,14 @@ namespace Android.Runtime
 			return Convert.ChangeType (value, elementType);
 		}
 
-		// Calls into Java: logged, and answered with the type's default.
+		// Calls into Java: logged, and answered with the type's default, or for an object with
+		// what JavaVM.NewReturnValue gives.
+
+		static IntPtr CallForObject (IntPtr jmethod, IntPtr self)
+		{
+			Call (jmethod);
+			return JavaVM.NewReturnValue (JavaVM.GetMemberName (jmethod), self);
+		}
 
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
@@ -350,125 +283,31 @@ namespace Android.Runtime
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); return default; }
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); return default; }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return CallForObject (jmethod, jobject); }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return CallForObject (jmethod, jobject); }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return CallForObject (jmethod, jobject); }
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallForObject (jmethod, jobject); }
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return CallForObject (jmethod, jobject); }
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return CallForObject (jmethod, IntPtr.Zero); }
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return CallForObject (jmethod, IntPtr.Zero); }
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return CallForObject (jmethod, IntPtr.Zero); }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { Call (jmethod); }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jmethod); }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call (jmethod); }
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jmethod); }
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); }
-		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); }
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { Call (jmethod); }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jmethod); }
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call (jmethod); }
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { Call (jfieldID); }
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, sbyte val) { Call (jfieldID); }
-		public static char GetCharField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, char val) { Call (jfieldID); }
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val) { Call (jfieldID); }
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { Call (jfieldID); }
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) { Call (jfieldID); }
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { Call (jfieldID); }
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { Call (jfieldID); }
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { Call (jfieldID); return default; }
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { Call (jfieldID); return default; }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { Call (jfieldID); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { Call (jfieldID); }
 	}
 }

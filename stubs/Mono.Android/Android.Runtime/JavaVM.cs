@@ -4,6 +4,7 @@
 // their JNI names and signatures so each call can be logged.
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 
@@ -49,18 +50,26 @@ namespace Android.Runtime
 			return handle;
 		}
 
+		/// <summary>
+		/// What a Java method ("class.name.(…)R") called on <paramref name="self"/> returns: null for
+		/// a string or array, which no Java code computes here; for a builder that returns its own
+		/// class, its own object; else a new object of the class or interface R names.
+		/// </summary>
+		public static IntPtr NewReturnValue (string member, IntPtr self)
+		{
+			var returned = member.Substring (member.LastIndexOf (')') + 1);
+			if (!returned.StartsWith ("L", StringComparison.Ordinal) || returned == "Ljava/lang/String;")
+				return IntPtr.Zero;
+			var className = returned.Substring (1, returned.Length - 2);
+			return self != IntPtr.Zero && member.StartsWith (className + ".", StringComparison.Ordinal) ? self : NewInstance (className);
+		}
+
 		public static object GetValue (IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			object value;
 			return objects.TryGetValue (handle, out value) ? value : null;
-		}
-
-		public static void SetValue (IntPtr handle, object value)
-		{
-			if (handle != IntPtr.Zero)
-				objects [handle] = value;
 		}
 
 		/// <summary>Binds a peer to its handle; a handle keeps the first live peer bound to it.</summary>
@@ -161,8 +170,9 @@ namespace Android.Runtime
 
 		/// <summary>
 		/// The peer for a handle: the registered one when it fits <paramref name="type"/>, else a new
-		/// one made through the type's (IntPtr, JniHandleOwnership) constructor, or its Invoker's for
-		/// an interface or abstract class.
+		/// one made through the (IntPtr, JniHandleOwnership) constructor of the type registered for
+		/// the handle's Java class (else <paramref name="type"/>), or its Invoker's for an interface
+		/// or abstract class.
 		/// </summary>
 		public static IJavaObject GetPeer (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
@@ -175,10 +185,11 @@ namespace Android.Runtime
 				Release (handle, transfer);
 				return new Java.Lang.String ((string) value);
 			}
-			var peerType = type;
-			if (type.IsInterface || type.IsAbstract)
-				peerType = GetInvokerType (type) ?? throw new NotSupportedException (
-						string.Format ("Unable to create a peer of abstract type '{0}': no '{0}Invoker' type.", type.FullName));
+			string className;
+			var peerType = value == null && objectClasses.TryGetValue (handle, out className) ? RegisteredType (className, type) ?? type : type;
+			if (peerType.IsInterface || peerType.IsAbstract)
+				peerType = GetInvokerType (peerType) ?? throw new NotSupportedException (
+						string.Format ("Unable to create a peer of abstract type '{0}': no '{0}Invoker' type.", peerType.FullName));
 			var ctor = peerType.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			if (ctor == null)
@@ -186,6 +197,25 @@ namespace Android.Runtime
 						"Unable to activate instance of type {0} from native handle 0x{1:x}: no (IntPtr, JniHandleOwnership) constructor.",
 						peerType.FullName, handle.ToInt64 ()));
 			return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+		}
+
+		static readonly ConcurrentDictionary<Assembly, ILookup<string, Type>> registeredTypes = new ConcurrentDictionary<Assembly, ILookup<string, Type>> ();
+
+		/// <summary>
+		/// The type of the loaded bindings whose [Register] names the Java class and that is a
+		/// <paramref name="type"/>; a class before an interface or abstract class.
+		/// </summary>
+		static Type RegisteredType (string jniClassName, Type type)
+		{
+			return AppDomain.CurrentDomain.GetAssemblies ()
+				.Where (a => !a.IsDynamic && (a == typeof (JavaVM).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")))
+				.SelectMany (a => registeredTypes.GetOrAdd (a, RegisteredTypes) [jniClassName])
+				.Where (type.IsAssignableFrom).OrderBy (t => t.IsInterface || t.IsAbstract).FirstOrDefault ();
+		}
+
+		static ILookup<string, Type> RegisteredTypes (Assembly assembly)
+		{
+			return assembly.GetTypes ().ToLookup (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name);
 		}
 
 		static Type GetInvokerType (Type type)

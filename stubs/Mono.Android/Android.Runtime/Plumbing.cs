@@ -24,9 +24,6 @@ namespace Android.Runtime
 	public partial struct JValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
@@ -36,9 +33,6 @@ namespace Android.Runtime
 		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
@@ -98,11 +92,6 @@ namespace Android.Runtime
 	public partial class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType)
-			: base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 			: base (jniPeerTypeName, managedPeerType)
 		{
 		}

@@ -1,7 +1,6 @@
 // Stand-in for the Android runtime (Mono.Android): the Java.Interop value types, interfaces and
 // helpers that generated bindings use.
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 
@@ -33,13 +32,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; private set; }
 		public JniObjectReferenceType Type { get; private set; }
-		public bool IsValid => Handle != IntPtr.Zero;
-
-		public static void Dispose (ref JniObjectReference reference)
-		{
-			JavaVM.DeleteRef (reference.Handle);
-			reference = default (JniObjectReference);
-		}
 
 		public override string ToString ()
 		{
@@ -54,7 +46,6 @@ namespace Java.Interop
 		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] sbyte b;
 		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
@@ -64,14 +55,11 @@ namespace Java.Interop
 		public JniArgumentValue (bool value) : this () { z = value; }
 		public JniArgumentValue (sbyte value) : this () { b = value; }
 		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
-		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor)]
@@ -85,17 +73,12 @@ namespace Java.Interop
 		public string [] TypeParameters { get; private set; }
 	}
 
-	/// <summary>The Java-to-managed type maps that each binding assembly registers.</summary>
+	/// <summary>The Java-to-managed type maps of the binding assemblies.</summary>
 	public static partial class TypeManager
 	{
-		static readonly List<KeyValuePair<string, Converter<string, Type>>> packageLookups = new List<KeyValuePair<string, Converter<string, Type>>> ();
-
+		/// <summary>Peers' types are found by their [Register] names (JavaVM.GetPeer), so the maps are not kept.</summary>
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
-			lock (packageLookups) {
-				for (int i = 0; i < packages.Length; i++)
-					packageLookups.Add (new KeyValuePair<string, Converter<string, Type>> (packages [i], lookups [i]));
-			}
 		}
 
 		/// <summary>Finds "javaType:ManagedType" in <paramref name="mappings"/> and returns the managed name.</summary>
@@ -105,22 +88,6 @@ namespace Java.Interop
 			foreach (var mapping in mappings)
 				if (mapping.StartsWith (prefix, StringComparison.Ordinal))
 					return mapping.Substring (prefix.Length);
-			return null;
-		}
-
-		/// <summary>The managed type registered for a Java class name, or null.</summary>
-		public static Type GetJavaToManagedType (string jniClassName)
-		{
-			var package = jniClassName.LastIndexOf ('/') < 0 ? "" : jniClassName.Substring (0, jniClassName.LastIndexOf ('/'));
-			lock (packageLookups) {
-				foreach (var lookup in packageLookups) {
-					if (lookup.Key != package)
-						continue;
-					var type = lookup.Value (jniClassName);
-					if (type != null)
-						return type;
-				}
-			}
 			return null;
 		}
 	}

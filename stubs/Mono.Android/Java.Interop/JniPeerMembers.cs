@@ -1,7 +1,8 @@
 // Stand-in for the Android runtime (Mono.Android): Java.Interop.JniPeerMembers, the member access
 // of the newer generated bindings. Each call is recorded in Android.Runtime.JNIEnv.CallLog as
 // "jni/class/Name.member.(signature)" and answered with its type's default, since no Java code
-// exists here; constructors get a fresh handle.
+// exists here; constructors get a fresh handle, and a method that returns an object what
+// JavaVM.NewReturnValue gives.
 using System;
 using Android.Runtime;
 
@@ -38,6 +39,14 @@ namespace Java.Interop
 			JNIEnv.Log (JniPeerTypeName + "." + encodedMember);
 		}
 
+		/// <summary>Logs a call of a method that returns an object and gives what JavaVM.NewReturnValue gives.</summary>
+		JniObjectReference Returned (string encodedMember, IJavaPeerable self)
+		{
+			Log (encodedMember);
+			var handle = JavaVM.NewReturnValue (JniPeerTypeName + "." + encodedMember, self == null ? IntPtr.Zero : self.PeerReference.Handle);
+			return new JniObjectReference (handle, JniObjectReferenceType.Local);
+		}
+
 		public sealed partial class JniInstanceMethods
 		{
 			readonly JniPeerMembers Members;
@@ -59,31 +68,19 @@ namespace Java.Interop
 
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return Members.Returned (encodedMember, self); }
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return Members.Returned (encodedMember, self); }
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return Members.Returned (encodedMember, self); }
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); }
 			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); }
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Members.Log (encodedMember); }
@@ -99,14 +96,9 @@ namespace Java.Interop
 			}
 
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); return default; }
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return Members.Returned (encodedMember, null); }
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { Members.Log (encodedMember); }
 		}
 
@@ -121,20 +113,10 @@ namespace Java.Interop
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) { Members.Log (encodedMember); }
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) { Members.Log (encodedMember); }
-			public char GetCharValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, IJavaPeerable self, char value) { Members.Log (encodedMember); }
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, IJavaPeerable self, short value) { Members.Log (encodedMember); }
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) { Members.Log (encodedMember); }
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) { Members.Log (encodedMember); }
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) { Members.Log (encodedMember); }
-			public double GetDoubleValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, IJavaPeerable self, double value) { Members.Log (encodedMember); }
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { Members.Log (encodedMember); }
 		}
@@ -150,20 +132,8 @@ namespace Java.Interop
 
 			public bool GetBooleanValue (string encodedMember) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, bool value) { Members.Log (encodedMember); }
-			public sbyte GetSByteValue (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, sbyte value) { Members.Log (encodedMember); }
-			public char GetCharValue (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, char value) { Members.Log (encodedMember); }
-			public short GetInt16Value (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, short value) { Members.Log (encodedMember); }
 			public int GetInt32Value (string encodedMember) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, int value) { Members.Log (encodedMember); }
-			public long GetInt64Value (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, long value) { Members.Log (encodedMember); }
-			public float GetSingleValue (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, float value) { Members.Log (encodedMember); }
-			public double GetDoubleValue (string encodedMember) { Members.Log (encodedMember); return default; }
-			public void SetValue (string encodedMember, double value) { Members.Log (encodedMember); }
 			public JniObjectReference GetObjectValue (string encodedMember) { Members.Log (encodedMember); return default; }
 			public void SetValue (string encodedMember, JniObjectReference value) { Members.Log (encodedMember); }
 		}
@@ -174,11 +144,9 @@ namespace Java.Interop
 	{
 		public JniType (string classname)
 		{
-			Name = classname;
 			PeerReference = new JniObjectReference (JavaVM.FindClass (classname), JniObjectReferenceType.Global);
 		}
 
-		public string Name { get; private set; }
 		public JniObjectReference PeerReference { get; private set; }
 	}
 }

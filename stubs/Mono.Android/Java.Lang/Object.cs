@@ -55,11 +55,6 @@ namespace Java.Lang
 			return GetObject<T> (handle, transfer);
 		}
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-		{
-			return (Object) JavaVM.GetPeer (handle, transfer, type ?? typeof (Object));
-		}
-
 		/// <summary>The Java box of a .NET value (java.lang.String, Integer, Long, Double, ...).</summary>
 		internal static Object FromValue (object value)
 		{
@@ -77,13 +72,6 @@ namespace Java.Lang
 				return new Double ((float) value);
 			throw new InvalidCastException ("No Java type stands for " + value.GetType ().FullName + ".");
 		}
-
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (double value) => new Double (value);
-
-		public static explicit operator string (Object value) => value == null ? null : value.ToString ();
 
 		public void Dispose ()
 		{
@@ -113,11 +101,6 @@ namespace Java.Lang
 		{
 			return GetType ().FullName + "@" + handle.ToString ("x");
 		}
-
-		public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
-
-		public virtual void Notify () { }
-		public virtual void NotifyAll () { }
 	}
 
 	/// <summary>java.lang.Throwable: a .NET exception that is also a Java peer.</summary>
@@ -174,18 +157,6 @@ namespace Java.Lang
 		{
 			handle = value;
 			JavaVM.RegisterPeer (value, this);
-		}
-
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
-			where T : class
-		{
-			return Object.GetObject<T> (handle, transfer);
-		}
-
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
-			where T : class
-		{
-			return Object.GetObject<T> (handle, transfer);
 		}
 
 		public void Dispose ()
