@@ -135,35 +135,53 @@ namespace Obdeno.Tests
         }
 
         [Fact]
-        public async Task WrongPasswordShowsTheErrorAndStaysSignedOut()
+        public async Task WrongPasswordOrNoNetworkShowsTheErrorAndStaysSignedOut()
         {
             await TestApp.AtHome();
             ResetJane();
 
             var page = await SignIn(Jane, "wrong");
 
-            Assert.IsType<LogInPage>(page);
+            var login = Assert.IsType<LogInPage>(page);
             Assert.Contains(Localized("AuthenticationFailed"), Launcher.Texts(PageFlowManager.RootPage));
             Assert.False(await LoggedIn());
+
+            // The phone loses its network: the right password gets the offline message.
+            Android.Net.ConnectivityManager.PhoneConnected = false;
+            try
+            {
+                await Set(() => login.ViewModel.Password = JanePassword);
+                await TestApp.Tap(login.ViewModel.LogInCommand);
+                Assert.Contains(Localized("NoInternetConnectionInstructions"), Launcher.Texts(PageFlowManager.RootPage));
+            }
+            finally
+            {
+                Android.Net.ConnectivityManager.PhoneConnected = true;
+            }
         }
 
         [Fact]
-        public async Task SignUpCreatesTheAccountOnTheServer()
+        public async Task SignUpRefusesAMalformedOrTakenEmailThenCreatesTheAccountOnTheServer()
         {
             var email = $"new.{Guid.NewGuid():N}@example.com";
             await TestApp.AtHome();
             ResetJane();
-
-            // An email that has an account is refused: the alert shows and the wishlist stays closed.
             var signUp = await OpenSignUp();
-            await Set(() =>
+            Task Fill(string address) => Set(() =>
             {
                 signUp.ViewModel.FirstName = "Ann";
                 signUp.ViewModel.LastName = "Lee";
                 signUp.ViewModel.Zip = "10002";
-                signUp.ViewModel.Email = Jane;
+                signUp.ViewModel.Email = address;
                 signUp.ViewModel.Password = "Secret12";
             });
+
+            await Fill("ann.lee@example");
+            Assert.Same(signUp, await TestApp.Tap(signUp.ViewModel.SignUpCommand));
+            Assert.Equal(Localized("EmailIsIncorrect"), signUp.ViewModel.ErrorMessage);
+
+            // An email that has an account is refused: the alert shows and the wishlist stays closed.
+            await Set(() => signUp.ViewModel.Email = Jane);
             var gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
             var page = await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
             Assert.Contains(Localized("AccountExistMessage"), Launcher.Texts(PageFlowManager.RootPage));
@@ -171,46 +189,15 @@ namespace Obdeno.Tests
             Assert.False(await LoggedIn());
 
             signUp = await OpenSignUp();
-
-            await Set(() =>
-            {
-                signUp.ViewModel.FirstName = "Ann";
-                signUp.ViewModel.LastName = "Lee";
-                signUp.ViewModel.Zip = "10002";
-                signUp.ViewModel.Email = email;
-                signUp.ViewModel.Password = "Secret12";
-            });
+            await Fill(email);
             gender = (SelectGenderPage)await TestApp.Tap(signUp.ViewModel.SignUpCommand);
             await TestApp.Tap(gender.ViewModel.SelectGenderCommand, Gender.Female);
 
             Assert.True(await LoggedIn());
             lock (Server.Sync)
             {
-                Assert.Equal("Ann", (string)Server.Accounts[email]["FirstName"]);
-            }
-        }
-
-        [Fact]
-        public async Task SignUpRefusesAMalformedEmail()
-        {
-            await TestApp.AtHome();
-            var signUp = await OpenSignUp();
-
-            await Set(() =>
-            {
-                signUp.ViewModel.FirstName = "Ann";
-                signUp.ViewModel.LastName = "Lee";
-                signUp.ViewModel.Zip = "10002";
-                signUp.ViewModel.Email = "ann.lee@example";
-                signUp.ViewModel.Password = "Secret12";
-            });
-            var page = await TestApp.Tap(signUp.ViewModel.SignUpCommand);
-
-            Assert.Same(signUp, page);
-            Assert.Equal(Localized("EmailIsIncorrect"), signUp.ViewModel.ErrorMessage);
-            lock (Server.Sync)
-            {
                 Assert.False(Server.Accounts.ContainsKey("ann.lee@example"));
+                Assert.Equal("Ann", (string)Server.Accounts[email]["FirstName"]);
             }
         }
 

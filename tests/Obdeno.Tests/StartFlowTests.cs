@@ -32,8 +32,12 @@ namespace Obdeno.Tests
             page = await TestApp.Tap(((AskPage)page).ViewModel.PostponeCommand);
             Assert.Contains("Les nouveautés", Launcher.Texts(page));
 
+            // Men at the gender page: Home shows the men's choice and a section opens the men's look.
             page = await TestApp.Tap(((OnboardingPage)page).ViewModel.ShopNowCommand);
-            await TestApp.Tap(((SelectGenderPage)page).ViewModel.SelectGenderCommand, Gender.Female);
+            var home = (HomePage)await TestApp.Tap(((SelectGenderPage)page).ViewModel.SelectGenderCommand, Gender.Male);
+            Assert.Equal(new[] { TestApp.Read(() => home.ViewModel.Localized["Men"]) }, TestApp.ChosenGender(home));
+            var preview = (PreviewPage)await TestApp.Tap(home.ViewModel.SectionTappedCommand, TestApp.Read(() => home.ViewModel.Sections.First()));
+            Assert.Equal(new[] { "M4001", "M3001" }, TestApp.Read(() => preview.ViewModel.SelectedItem.Styles.Select(s => s.Value).ToList()));
             page = await OpenAppLink("selratra-app://shop/product/W1001");
             Assert.Contains("CA$24,00", Launcher.Texts(page));
         }
