@@ -9,8 +9,8 @@ namespace Obdeno.Droid.Common
     /// <summary>
     /// Receives the messaging SDK's push events for this app: a new push channel, and push
     /// messages received, opened or dismissed. A received message goes into the inbox; an opened
-    /// one is marked read and its deep link, if any, is handed to the app. A running app is told
-    /// of inbox changes at once.
+    /// one is marked read and its deep link, if any, is handed to the app, or, when no app runs,
+    /// starts the app with the link. A running app is told of inbox changes at once.
     /// </summary>
     public abstract class IntentReceiver : BroadcastReceiver
     {
@@ -33,7 +33,15 @@ namespace Obdeno.Droid.Common
         /// </summary>
         protected abstract string AppName { get; }
 
-        static bool IsAppRunning => Xamarin.Forms.Application.Current is App;
+        /// <summary>
+        /// The activity that the launcher icon opens; an opened push starts it when no app runs.
+        /// </summary>
+        protected abstract Type LauncherActivityType { get; }
+
+        /// <summary>
+        /// The app runs while its main activity lives; a closed app keeps its Application object.
+        /// </summary>
+        static bool IsAppRunning => Obdeno.Droid.MainActivity.Current != null;
 
         public override void OnReceive(Context context, Intent intent)
         {
@@ -87,6 +95,13 @@ namespace Obdeno.Droid.Common
             var deepLink = DeepLinkOf(intent.GetStringExtra(EXTRA_ACTIONS));
             if (!IsAppRunning)
             {
+                // As a tapped notification does: the app opens the link once its tabs show.
+                var launch = new Intent(context, LauncherActivityType).AddFlags(ActivityFlags.NewTask);
+                if (deepLink != null)
+                {
+                    launch.SetData(Android.Net.Uri.Parse(deepLink));
+                }
+                context.StartActivity(launch);
                 return;
             }
             InboxMessagingCenter.UpdateInboxMessages();

@@ -1,3 +1,4 @@
+using System;
 using Android.App;
 using Android.Content;
 
@@ -12,5 +13,7 @@ namespace Obdeno.Droid
     public class SelraTraIntentReceiver : Obdeno.Droid.Common.IntentReceiver
     {
         protected override string AppName { get { return "com.obdeno.selratra"; } }
+
+        protected override Type LauncherActivityType { get { return typeof(SelraTraSplashActivity); } }
     }
 }

@@ -54,7 +54,7 @@ namespace Obdeno
         }
 
         /// <summary>
-        /// True when the brand's signup set holds any coupon.
+        /// True when the signed-in customer already holds the brand's sign-up coupons.
         /// </summary>
         public async Task<bool> HasSignupCoupons(string brand)
         {

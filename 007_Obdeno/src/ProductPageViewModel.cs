@@ -261,11 +261,28 @@ namespace Obdeno
             }
             catch (Exception ex)
             {
-                HandleException(Localized["ContentIsNoLongerAvailable"], ex);
+                ContentIsNoLongerAvailable(ex);
             }
             finally
             {
                 IsBusy = false;
+            }
+        }
+
+        /// <summary>
+        /// The page closes once the alert is dismissed. async void, so the try/catch routes alert
+        /// or pop failures to App.HandleException.
+        /// </summary>
+        private async void ContentIsNoLongerAvailable(Exception exception)
+        {
+            try
+            {
+                await App.HandleExceptionAsync(Localized["ContentIsNoLongerAvailable"], exception);
+                await App.CurrentApp.PopPageAsync(true);
+            }
+            catch (Exception ex)
+            {
+                App.HandleException(Localized["UnableToLoadPageContent"], ex);
             }
         }
 

@@ -232,19 +232,32 @@ namespace ObdenoServer
                     break;
             }
 
-            var page = int.TryParse(query["page"], out var pageNumber) ? pageNumber : 1;
-            var items = new JsonArray();
-            foreach (var product in products.Skip((page - 1) * PageSize).Take(PageSize))
+            var entries = products.Select(product => new JsonObject
             {
-                items.Add(new JsonObject
-                {
-                    ["ProductCode"] = (string)product["ProductCode"],
-                    ["EnsembleID"] = null,
-                    ["Name"] = (string)product["Name"],
-                    ["PriceToDisplay"] = product["Price"].DeepClone(),
-                    ["ImageURLThumb"] = $"{Reply.Base(context)}/images/{product["Skus"][0]["Image"]}?$2014_G_large$"
-                });
+                ["ProductCode"] = (string)product["ProductCode"],
+                ["EnsembleID"] = null,
+                ["Name"] = (string)product["Name"],
+                ["PriceToDisplay"] = product["Price"].DeepClone(),
+                ["ImageURLThumb"] = $"{Reply.Base(context)}/images/{product["Skus"][0]["Image"]}?$2014_G_large$"
+            });
+
+            // The category's outfits follow its products while nothing narrows the list.
+            if (categoryId != null && style == null && string.IsNullOrWhiteSpace(criteria) && query["instock"] != "1" && query["sale"] != "1" && string.IsNullOrEmpty(color + size + price))
+            {
+                entries = entries.Concat(data.Catalog["Ensembles"].AsArray()
+                    .Where(e => Same((string)e["Department"], departmentId) && Same((string)e["Category"], categoryId))
+                    .Select(ensemble => new JsonObject
+                    {
+                        ["ProductCode"] = null,
+                        ["EnsembleID"] = ensemble["Id"].ToString(),
+                        ["Name"] = (string)ensemble["Name"],
+                        ["PriceToDisplay"] = null,
+                        ["ImageURLThumb"] = $"{Reply.Base(context)}/images/{ensemble["ImagePath"]}?$2014_G_large$"
+                    }));
             }
+
+            var page = int.TryParse(query["page"], out var pageNumber) ? pageNumber : 1;
+            var items = new JsonArray(entries.Skip((page - 1) * PageSize).Take(PageSize).ToArray<JsonNode>());
 
             var sortList = new JsonArray();
             foreach (var sort in data.Catalog["SortList"].AsArray())

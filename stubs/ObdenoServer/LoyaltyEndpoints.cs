@@ -19,6 +19,8 @@ namespace ObdenoServer
 {
     static class LoyaltyEndpoints
     {
+        static readonly string[] SignUpSets = { "ecom_signup", "ecom_ro" };
+
         /// <summary>
         /// The LG API and the wallet API take only requests with basic authorization.
         /// </summary>
@@ -133,10 +135,17 @@ namespace ObdenoServer
                 return Reply.Json(OfferList(context, coupons, language));
             }, data));
 
+            // The coupons of the set that the session's customer already holds; the sign-up and
+            // rapid-onboarding sets answer for each other.
             app.MapGet("/lgapi/coupons/{brand}/{set}", (HttpContext context, string brand, string set) => WithLoginHeader(context, () =>
-                brand != (string)data.Offers["Brand"]
+            {
+                var account = data.CurrentAccount(context);
+                var held = account != null && data.CouponSets.TryGetValue((string)account["Email"], out var granted) ? granted : new HashSet<string>();
+                var sets = SignUpSets.Contains(set) ? SignUpSets : new[] { set };
+                return brand != (string)data.Offers["Brand"]
                     ? Results.NotFound()
-                    : Reply.Json(OfferList(context, Coupons(data).Where(c => (string)c["Set"] == set), null)), data));
+                    : Reply.Json(OfferList(context, Coupons(data).Where(c => sets.Contains((string)c["Set"]) && held.Contains((string)c["Set"])), null));
+            }, data));
 
             app.MapPost("/lgapi/coupons/{brand}/{set}", (HttpContext context, string brand, string set, string email) => WithLoginHeader(context, () =>
             {

@@ -46,6 +46,8 @@ namespace Obdeno.Tests
             await TestApp.AtHome();
             await Open("selratra-app://shop/product/ZZZ999");
             Assert.Contains("Content is no longer available", Launcher.Texts(PageFlowManager.RootPage));
+            var ok = TestApp.Read(() => FindAll<Button>(PageFlowManager.RootPage).Single(b => b.Text == "OK" && b.IsVisible));
+            Assert.IsType<HomePage>(await TestApp.Tap(ok.Command)); // the empty product page closes
 
             Launcher.Stop();
             Assert.IsType<ShopCategoryPage>(await TestApp.Start(Launcher.DataFolder, "selratra-app://shop/women/category/tops"));
@@ -63,10 +65,17 @@ namespace Obdeno.Tests
         public async Task RapidOnboardingLinkOnRunningAppConnectsAnExistingAccount()
         {
             await TestApp.AtHome();
+            lock (Server.Sync)
+                Server.CouponSets.Remove(Jane); // a member with no coupons yet
             var welcome = Assert.IsType<RapidOnboardingWelcomePage>(await Open("https://shop.test-app.example/join?pid=rapidonboarding&utm_source=window"));
             await LogIn(await TestApp.Tap(welcome.ViewModel.ExistingCommand));
             var signUp = Server.RapidOnboardingSignUps.Values.Single(s => (string)s["User"] == Jane);
             Assert.Equal("window", (string)signUp["Store"]);
+            Assert.Equal(new[] { "ecom_ro", "store" }, Server.CouponSets[Jane].OrderBy(set => set));
+            Assert.DoesNotContain("You have already used this link.", Launcher.Texts(PageFlowManager.RootPage));
+
+            // The link again, now that the member holds the coupons.
+            Assert.Equal("You have already used this link.", await OpenForMessage("https://shop.test-app.example/join?pid=rapidonboarding&utm_source=window"));
         }
 
         [Fact]
@@ -152,6 +161,14 @@ namespace Obdeno.Tests
             Push(IntentReceiver.ACTION_PUSH_OPENED, "blouse-1", "Wrap blouse on sale", "{\"^d\":\"selratra-app://shop/product/W1002\"}");
             var page = Assert.IsType<ProductPage>(await Launcher.WaitUntilSettled());
             Assert.Contains("Wrap Blouse", Launcher.Texts(page));
+
+            // On a closed app the push starts the app, which opens the link once its tabs show.
+            Launcher.Stop();
+            Push(IntentReceiver.ACTION_PUSH_OPENED, "tank-1", "Tank tops are back", "{\"^d\":\"selratra-app://shop/product/W1001\"}");
+            page = await Launcher.WaitForPage<ProductPage>();
+            await Launcher.WaitUntilSettled();
+            Assert.IsType<MainActivity>(TestApp.Read(() => Activity.BackStack.Last()));
+            Assert.Contains("Ribbed Tank Top", Launcher.Texts(page));
         }
 
         [Fact]

@@ -1,11 +1,19 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Android.Content;
 using AndroidHost;
 using Newtonsoft.Json.Linq;
+using Obdeno.Droid;
+using SkiaSharp;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
+using ZXing;
+using ZXing.Common;
 
 namespace Obdeno.Tests
 {
@@ -47,7 +55,11 @@ namespace Obdeno.Tests
             var tiles = TestApp.Read(() => women.ViewModel.Tiles.ToList());
             Assert.Equal(new[] { "Tops", "Dresses", "Sale" }, tiles.Select(t => t.Name));
             var dresses = await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
-            Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress" }, Shown(dresses));
+            Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress", "Weekend Look" }, Shown(dresses));
+            var look = TestApp.Read(() => Find<ProductsListView>(dresses).Items.Single(i => i.Name == "Weekend Look"));
+            Assert.True(look.IsEnsemble);
+            var outfit = Assert.IsType<EnsemblePage>(await TestApp.Tap(look.EnsembleItemTappedCommand));
+            Assert.Contains("2 ITEMS", Launcher.Texts(outfit));
 
             var men = (CategoryPage)await OpenAppLink("selratra-app://navigateto/men");
             var sale = TestApp.Read(() => men.ViewModel.Tiles.Single(t => t.Name == "Sale"));
@@ -135,12 +147,25 @@ namespace Obdeno.Tests
         {
             await TestApp.AtHome();
             var scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
-            await TestApp.Tap(scan.ViewModel.BarcodeScannedCommand, "000000000000");
-            Assert.Contains("Cant find product by barcode", Launcher.Texts(PageFlowManager.RootPage));
+            // The platform gives the page's scanner view its registered renderer.
+            var scanner = TestApp.Read(() => Find<BarcodeScannerView>(scan));
+            var renderer = TestApp.Read(() => Registrar.Registered.GetHandlerForObject<BarcodeScannerViewRenderer>(scanner, MainActivity.Current));
+            await Launcher.RunOnUiThread(() => renderer.SetElement(scanner));
+
+            // Pictures held in front of the phone's camera: one with no barcode, then an unknown code.
+            Android.Hardware.Camera.PictureInFront = Picture(null);
+            Assert.IsType<BarcodeProductSearchPage>(await Launcher.WaitUntilSettled());
+            Android.Hardware.Camera.PictureInFront = Picture("000000000000");
+            await WaitForText("Cant find product by barcode");
+            Android.Hardware.Camera.PictureInFront = null;
             await TapButton(PageFlowManager.RootPage, "OK");
 
-            var product = (ProductPage)await TestApp.Tap(scan.ViewModel.BarcodeScannedCommand, "012300100101");
+            Android.Hardware.Camera.PictureInFront = Picture("012300100101");
+            var product = await Launcher.WaitForPage<ProductPage>();
+            Android.Hardware.Camera.PictureInFront = null;
+            await Launcher.WaitUntilSettled();
             Assert.Equal("Ribbed Tank Top", product.ViewModel.Name);
+            await Launcher.RunOnUiThread(renderer.Dispose);
 
             // A code typed in by hand.
             scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
@@ -326,6 +351,26 @@ namespace Obdeno.Tests
         {
             await Launcher.RunOnUiThread(() => page.ViewModel.Criteria = criteria);
             await TestApp.Tap(page.ViewModel.SearchCommand);
+        }
+
+        /// <summary>A picture file: the code as a Code 128 barcode, or a blank white card for null.</summary>
+        static string Picture(string code)
+        {
+            var pixels = new BarcodeWriterPixelData { Format = BarcodeFormat.CODE_128, Options = new EncodingOptions { Width = 400, Height = 160 } }.Write(code ?? "-");
+            using var bitmap = new SKBitmap(pixels.Width, pixels.Height, SKColorType.Bgra8888, SKAlphaType.Premul);
+            bitmap.Erase(SKColors.White);
+            if (code != null)
+                Marshal.Copy(pixels.Pixels, 0, bitmap.GetPixels(), pixels.Pixels.Length);
+            var file = Path.Combine(Path.GetTempPath(), $"picture-{Guid.NewGuid():N}.png");
+            using (var png = bitmap.Encode(SKEncodedImageFormat.Png, 100))
+                File.WriteAllBytes(file, png.ToArray());
+            return file;
+        }
+
+        static async Task WaitForText(string text)
+        {
+            for (var deadline = DateTime.UtcNow.AddSeconds(30); !Launcher.Texts(PageFlowManager.RootPage).Contains(text); await Task.Delay(50))
+                Assert.True(DateTime.UtcNow < deadline, $"The app never shows \"{text}\".");
         }
 
         /// <summary>The names of the products the page's list shows.</summary>

@@ -1,0 +1,83 @@
+using System.ComponentModel;
+using Android.Content;
+using Android.Hardware;
+using Obdeno;
+using Obdeno.Droid;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using ZXing;
+
+[assembly: ExportRenderer(typeof(BarcodeScannerView), typeof(BarcodeScannerViewRenderer))]
+namespace Obdeno.Droid
+{
+    /// <summary>
+    /// Scans with the phone's camera while the view's IsScanning is set: each preview frame is
+    /// decoded with ZXing, and a code found runs BarcodeScannedCommand with its text. The camera
+    /// is released when scanning stops or the view goes.
+    /// </summary>
+    public class BarcodeScannerViewRenderer : ViewRenderer<BarcodeScannerView, global::Android.Views.View>, Camera.IPreviewCallback
+    {
+        readonly BarcodeReaderGeneric reader = new BarcodeReaderGeneric();
+        Camera camera;
+
+        public BarcodeScannerViewRenderer(Context context) : base(context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<BarcodeScannerView> e)
+        {
+            base.OnElementChanged(e);
+            UpdateScanning();
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == BarcodeScannerView.IsScanningProperty.PropertyName)
+            {
+                UpdateScanning();
+            }
+        }
+
+        void UpdateScanning()
+        {
+            if (Element != null && Element.IsScanning && camera == null)
+            {
+                camera = Camera.Open();
+                camera.SetPreviewCallback(this);
+                camera.StartPreview();
+            }
+            else if ((Element == null || !Element.IsScanning) && camera != null)
+            {
+                ReleaseCamera();
+            }
+        }
+
+        void ReleaseCamera()
+        {
+            camera.StopPreview();
+            camera.SetPreviewCallback(null);
+            camera.Release();
+            camera = null;
+        }
+
+        public void OnPreviewFrame(byte[] data, Camera camera)
+        {
+            var size = camera.GetParameters().PreviewSize;
+            var result = reader.Decode(new PlanarYUVLuminanceSource(data, size.Width, size.Height, 0, 0, size.Width, size.Height, false));
+            if (result != null && Element != null && Element.IsScanning)
+            {
+                Element.BarcodeScannedCommand?.Execute(result.Text);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && camera != null)
+            {
+                ReleaseCamera();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
