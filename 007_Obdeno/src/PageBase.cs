@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -8,8 +10,37 @@ namespace Obdeno
     /// pages inside its own layout and drives their lifecycle, which each page passes on to the
     /// view model set as its BindingContext.
     /// </summary>
+    [ContentProperty(nameof(Views))]
     public class PageBase : ContentView
     {
+        public PageBase()
+        {
+            var views = new ObservableCollection<View>();
+            views.CollectionChanged += (sender, e) =>
+            {
+                if (views.Count == 1)
+                {
+                    Content = views[0];
+                    return;
+                }
+
+                if (views.Count == 2)
+                {
+                    Content = null;
+                    Content = new AbsoluteLayout { Children = { views[0] } };
+                }
+
+                ((AbsoluteLayout)Content).Children.Add(views[views.Count - 1]);
+            };
+            Views = views;
+        }
+
+        /// <summary>
+        /// The views at the top of the page's XAML: a single view is the page's Content; several
+        /// lie over each other, in order, in an AbsoluteLayout that is the Content.
+        /// </summary>
+        public IList<View> Views { get; }
+
         public static readonly BindableProperty IsNavigationBarVisibleProperty =
             BindableProperty.Create(nameof(IsNavigationBarVisible), typeof(bool), typeof(PageBase), true);
 

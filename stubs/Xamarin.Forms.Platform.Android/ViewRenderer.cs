@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's ViewRenderer<TView, TNativeView>: it keeps the
 // Xamarin.Forms element and its native control, reports element changes and passes the element's
-// property changes on. Nothing is drawn.
+// property changes on until it is disposed. Nothing is drawn.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -59,6 +59,13 @@ namespace Xamarin.Forms.Platform.Android
 				UpdateIsEnabled ();
 			else if (e.PropertyName == VisualElement.IsVisibleProperty.PropertyName)
 				Visibility = Element.IsVisible ? ViewStates.Visible : ViewStates.Gone;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposing && Element != null)
+				Element.PropertyChanged -= OnElementPropertyChanged;
+			base.Dispose (disposing);
 		}
 
 		void UpdateIsEnabled ()

@@ -8,10 +8,8 @@ using Android.Content;
 using Android.Runtime;
 using AndroidHost;
 using Newtonsoft.Json.Linq;
-using Obdeno.Droid;
 using SkiaSharp;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using ZXing;
 using ZXing.Common;
@@ -156,12 +154,12 @@ namespace Obdeno.Tests
         [Fact]
         public async Task BarcodeOfAProductOpensItAndAnUnknownCodeIsReported()
         {
-            await TestApp.AtHome();
-            var scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
-            // The platform gives the page's scanner view its registered renderer.
-            var scanner = TestApp.Read(() => Find<BarcodeScannerView>(scan));
-            var renderer = TestApp.Read(() => Registrar.Registered.GetHandlerForObject<BarcodeScannerViewRenderer>(scanner, MainActivity.Current));
-            await Launcher.RunOnUiThread(() => renderer.SetElement(scanner));
+            // Home's camera button, then the barcode choice; the platform gives the scanner view its renderer.
+            var home = await TestApp.AtHome();
+            var scanButton = TestApp.Read(() => FindAll<StateView>(home).First(v => v.Content is StateIcon icon && icon.Images == Images.SCAN_BUTTON_STATE));
+            await TestApp.Tap(scanButton.Command);
+            var chooser = TestApp.Read(() => Find<ScanChooserPage>(PageFlowManager.RootPage));
+            Assert.IsType<BarcodeProductSearchPage>(await TestApp.Tap(chooser.ViewModel.ScanCodeTappedCommand));
 
             // Pictures held in front of the phone's camera: one with no barcode, then an unknown code.
             Android.Hardware.Camera.PictureInFront = Picture(null);
@@ -176,10 +174,9 @@ namespace Obdeno.Tests
             Android.Hardware.Camera.PictureInFront = null;
             await Launcher.WaitUntilSettled();
             Assert.Equal("Ribbed Tank Top", product.ViewModel.Name);
-            await Launcher.RunOnUiThread(renderer.Dispose);
 
             // A code typed in by hand.
-            scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
+            var scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
             scan.ViewModel.Barcode = " 012300300101 ";
             product = (ProductPage)await TestApp.Tap(scan.ViewModel.SearchCommand);
             Assert.Equal("Slim Fit Jeans", product.ViewModel.Name);
@@ -332,10 +329,11 @@ namespace Obdeno.Tests
             return Launcher.WaitUntilSettled();
         }
 
+        /// <summary>Taps the tab's button in the tab bar.</summary>
         static Task<PageBase> TapTab(TabType type)
         {
-            var tabs = PageFlowManager.TabbedPage;
-            return TestApp.Tap(tabs.TabTappedCommand, TestApp.Read(() => tabs.Tabs.Single(t => t.Type == type)));
+            var tab = TestApp.Read(() => FindAll<StateView>(PageFlowManager.TabbedPage).Single(v => (v.CommandParameter as TabViewModel)?.Type == type));
+            return TestApp.Tap(tab.Command, tab.CommandParameter);
         }
 
         static Task<PageBase> TapButton(Element root, string text)
