@@ -141,7 +141,10 @@ namespace Obdeno.Tests
             Push(IntentReceiver.ACTION_PUSH_RECEIVED, "tops-1", "New tops are in");
             await Launcher.WaitUntilSettled();
             var row = inbox.ViewModel.Messages.Single(m => m.Title == "New tops are in");
+            int UnreadMarks() => TestApp.Read(() => FindAll<BoxView>(inbox).Count(b => b.IsVisible));
+            Assert.Equal(2, UnreadMarks());
             Assert.IsType<InboxMessagePage>(await TestApp.Tap(inbox.ViewModel.OpenMessageDetailsCommand, row));
+            Assert.Equal(1, UnreadMarks());
             Assert.Equal(new[] { "spring-1" }, TestApp.Resolve<IMessaging>().GetAllMessages().Where(m => m.IsUnread).Select(m => m.Id));
         }
 

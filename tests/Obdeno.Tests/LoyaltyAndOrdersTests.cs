@@ -27,34 +27,50 @@ namespace Obdeno.Tests
         [Fact]
         public async Task LoyaltyTabShowsHerCardPointsAndLevel()
         {
-            var overview = Overview(await SignInOnLoyaltyTab());
+            var page = (LoyaltyMainPage)await SignInOnLoyaltyTab();
+            var overview = Overview(page);
 
             var card = ServerCard();
             Assert.Equal("Gold", TestApp.Read(() => overview.UserCurrentStatus));
             Assert.Equal(((double)card["PointsBalance"] + (double)card["PendingPoints"]).ToString(), TestApp.Read(() => overview.EarnedPoints));
             // Gold to Elite at $1000; her spend between a year and 30 days ago is 82.50 + 240.
             Assert.Equal("$677.50", TestApp.Read(() => overview.AwayFromAmount));
-            Assert.Equal((string)card["Number"], ReadBarcode(TestApp.Read(() => overview.Barcode)));
+            var texts = Launcher.Texts(page);
+            Assert.Contains("Jane Doe", texts);
+            Assert.Contains("Gold", texts);
+            Assert.Contains("$15.00", texts);
+            var barcode = TestApp.Read(() => FindAll<Image>(FindAll<LoyaltyOverviewView>(page).Single()).First().Source);
+            Assert.Equal((string)card["Number"], ReadBarcode(barcode));
+
+            // Benefits shows the levels and what each one gives.
+            Assert.DoesNotContain("Elite", texts);
+            await TestApp.Tap(page.ViewModel.BenefitsTappedCommand);
+            texts = Launcher.Texts(page);
+            Assert.Contains("Elite", texts);
+            Assert.Contains(TestApp.Resolve<ILocalizationService>()["RewardForEvery"], texts);
+            Assert.DoesNotContain("Jane Doe", texts);
         }
 
         [Fact]
         public async Task LoyaltyOffersShowTheCurrentOffersAndACouponsBarcode()
         {
-            var overview = Overview(await SignInOnLoyaltyTab());
+            var page = await SignInOnLoyaltyTab();
+            var overview = Overview(page);
 
             var tiles = TestApp.Read(() => overview.OffersTiles.ToList());
             var ids = tiles.Select(t => t.Offer.Id).ToList();
+            Assert.Contains("$10 off $50", Launcher.Texts(page));
             Assert.Contains("C-10OFF", ids);              // her coupon from the server
             Assert.Contains("promo_double_points", ids);  // an XML offer inside its dates
             Assert.Contains("benefit_free_shipping", ids); // an XML benefit for her level, Gold
             Assert.DoesNotContain("promo_expired", ids);  // an XML offer past its end date
 
-            var coupon = (LoyaltyOfferPage)await TestApp.Tap(overview.LoyaltyTileTappedCommand, tiles.Single(t => t.Offer.Id == "C-10OFF"));
+            var coupon = (LoyaltyOfferPage)await TapTile(page, tiles.Single(t => t.Offer.Id == "C-10OFF"));
             Assert.Equal("4000123456", ReadBarcode(TestApp.Read(() => coupon.ViewModel.Barcode)));
             Assert.Contains("TENOFF50", Launcher.Texts(coupon));
 
             await Launcher.RunOnUiThread(() => App.CurrentApp.PopPageAsync(false));
-            var promo = (LoyaltyOfferPage)await TestApp.Tap(overview.LoyaltyTileTappedCommand, tiles.Single(t => t.Offer.Id == "promo_double_points"));
+            var promo = (LoyaltyOfferPage)await TapTile(page, tiles.Single(t => t.Offer.Id == "promo_double_points"));
             Assert.Null(TestApp.Read(() => promo.ViewModel.Barcode));
         }
 
@@ -89,6 +105,10 @@ namespace Obdeno.Tests
             var history = (OrderHistoryPage)await SignInForMoreItem(StaticConfigurationManager.MORE_ITEM_ID_PURCHASE_HISTORY);
             var orders = TestApp.Read(() => history.ViewModel.Orders.ToList());
             Assert.Equal(new[] { "PELBELIX1000123", "PELBELIX1000456" }, orders.Select(o => o.OrderNumber).OrderBy(n => n));
+            // Its second tab lists the products of her orders.
+            Assert.DoesNotContain("Floral Midi Dress", Launcher.Texts(history));
+            await TestApp.Tap(history.ViewModel.SelectViewCommand, "right");
+            Assert.Contains("Floral Midi Dress", Launcher.Texts(history));
 
             var details = (OrderDetailsPage)await TestApp.Tap(orders.Single(o => o.OrderNumber == "PELBELIX1000123").ShowOrderCommand);
             var texts = Launcher.Texts(details);
@@ -185,12 +205,17 @@ namespace Obdeno.Tests
             {
                 await SetPoints(199, 0);
                 Assert.Equal("1 Pts", TestApp.Read(() => overview.PointsText));
+                var texts = Launcher.Texts(page);
+                Assert.Contains("199/200", texts);
+                Assert.Contains("1 Pts", texts);
+                Assert.Contains("$677.50", texts);
                 Assert.False(TestApp.Read(() => overview.IsPendingSectionVisible));
 
                 await SetPoints(170, 30);
                 Assert.True(TestApp.Read(() => overview.IsPendingSectionVisible));
                 Assert.False(TestApp.Read(() => overview.IsLevelSectionVisible));
                 Assert.Equal("Your $15.00 Reward is pending", TestApp.Read(() => overview.PendingPointsText));
+                Assert.Contains("Your $15.00 Reward is pending", Launcher.Texts(page));
 
                 await SetPoints(450, 0);
                 Assert.Equal("Your $30.00 Reward is pending", TestApp.Read(() => overview.PendingPointsText));
@@ -231,6 +256,14 @@ namespace Obdeno.Tests
         static LoyaltyOverviewViewModel Overview(PageBase loyaltyPage)
         {
             return (LoyaltyOverviewViewModel)TestApp.Read(() => FindAll<LoyaltyOverviewView>(loyaltyPage).Single().BindingContext);
+        }
+
+        /// <summary>Taps the offer's tile on the overview.</summary>
+        static Task<PageBase> TapTile(PageBase loyaltyPage, OfferTileViewModel tile)
+        {
+            var tap = TestApp.Read(() => FindAll<StackLayout>(loyaltyPage).Single(s => s.BindingContext == tile)
+                .GestureRecognizers.OfType<TapGestureRecognizer>().Single());
+            return TestApp.Tap(tap.Command, tap.CommandParameter);
         }
 
         static Task<PageBase> TapTab(TabType type)

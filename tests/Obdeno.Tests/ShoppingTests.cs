@@ -99,6 +99,11 @@ namespace Obdeno.Tests
             await TestApp.Tap(product.SelectColorCommand, TestApp.Read(() => product.Colors.Single(c => c.Value == "Navy")));
             await TestApp.Tap(product.SelectSizeCommand, TestApp.Read(() => product.Sizes.Single(s => s.FullSize == "M")));
             Assert.Equal("W1002-NVY-M", product.CurrentSku.Code);
+            var texts = Launcher.Texts(page);
+            Assert.Equal(2, texts.Count(t => t == "Navy")); // its button and the chosen colour
+            Assert.Equal(2, texts.Count(t => t == "M"));
+            Assert.Contains("$98.00", texts); // a related product's price before its sale
+            Assert.Contains("$69.00", texts);
             Assert.Contains(product.Images, image => image.Contains("W1002-NVY"));
 
             await TestApp.Do(() => product.ShareProduct());
@@ -116,6 +121,7 @@ namespace Obdeno.Tests
             var products = TestApp.Read(() => outfit.ViewModel.Products.ToList());
             Assert.Equal(new[] { "Ribbed Tank Top", "Floral Midi Dress" }, products.Select(p => p.Name));
             Assert.Contains("2 ITEMS", Launcher.Texts(outfit));
+            Assert.Contains("Floral Blue", Launcher.Texts(outfit));
 
             await TestApp.Tap(products[1].OpenProductCommand);
             var sizes = (EnsembleActionSheetViewModel)TestApp.Read(() => Find<EnsembleProductActionSheetPage>(PageFlowManager.TabbedPage.CurrentPage).BindingContext);
