@@ -44,6 +44,10 @@ namespace AndroidHost
                 System.Environment.SetEnvironmentVariable (ServerUrlVariable, ServerUrl);
             }
 
+            // A new data folder is a new install, which the phone starts in a new process: no page
+            // of an earlier launch is left to hear the new app's messages.
+            if (dataFolder != DataFolder)
+                typeof (MessagingCenter).GetMethod ("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke (null, null);
             DataFolder = dataFolder ?? Path.Combine (Path.GetTempPath (), "obdeno-" + Guid.NewGuid ().ToString ("N"));
             Directory.CreateDirectory (DataFolder);
             System.Environment.SetEnvironmentVariable (Context.DataFolderVariable, DataFolder);
