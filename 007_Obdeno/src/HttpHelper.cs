@@ -158,8 +158,12 @@ namespace Obdeno
         {
             var cookieContainer = AppContainer.Resolve<CookieContainer>();
             var frontendUrl = AppContainer.Resolve<ApiManager>().FrontendUrl;
+            if (frontendUrl == null || await cookieContainer.GetCookie(ApiConstants.CookieAuthKey) != null)
+            {
+                return;
+            }
             var token = (await AppContainer.Resolve<UserManager>().GetUser())?.Token;
-            if (token != null && frontendUrl != null && await cookieContainer.GetCookie(ApiConstants.CookieAuthKey) == null)
+            if (token != null)
             {
                 cookieContainer.Add(new Uri(frontendUrl), new Cookie(ApiConstants.CookieAuthKey, token, "/"));
             }

@@ -208,14 +208,17 @@ namespace Android.Runtime
 		static Type RegisteredType (string jniClassName, Type type)
 		{
 			return AppDomain.CurrentDomain.GetAssemblies ()
-				.Where (a => !a.IsDynamic && (a == typeof (JavaVM).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")))
+				.Where (a => !a.IsDynamic)
 				.SelectMany (a => registeredTypes.GetOrAdd (a, RegisteredTypes) [jniClassName])
 				.Where (type.IsAssignableFrom).OrderBy (t => t.IsInterface || t.IsAbstract).FirstOrDefault ();
 		}
 
+		/// <summary>The [Register] names of a binding assembly's types; none for any other assembly.</summary>
 		static ILookup<string, Type> RegisteredTypes (Assembly assembly)
 		{
-			return assembly.GetTypes ().ToLookup (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name);
+			var types = assembly == typeof (JavaVM).Assembly || assembly.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android")
+				? assembly.GetTypes () : Type.EmptyTypes;
+			return types.ToLookup (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name);
 		}
 
 		static Type GetInvokerType (Type type)
