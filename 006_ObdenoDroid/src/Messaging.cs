@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
 using Android.Content;
+using ElnoNix;
 using ElnoNix.Actions;
 using ElnoNix.Push;
 using AndroidUri = Android.Net.Uri;
@@ -23,10 +25,24 @@ namespace Obdeno.Droid
             this.context = context;
         }
 
+        /// <summary>
+        /// Takes the SDK off, once, with the brand's key pairs; it runs in production unless the
+        /// start picked the staging setup.
+        /// </summary>
         public Task Initialize()
         {
             if (actionRegistry == null)
             {
+                var keys = BrandContainer.Resolve<IBrandApiKeys>();
+                var options = new AirshipConfigOptions.Builder()
+                    .SetDevelopmentAppKey(keys.ElnoNixDevelopmentAppKey)
+                    .SetDevelopmentAppSecret(keys.ElnoNixDevelopmentAppSecret)
+                    .SetProductionAppKey(keys.ElnoNixProductionAppKey)
+                    .SetProductionAppSecret(keys.ElnoNixProductionAppSecret)
+                    .SetInProduction(!new Preferences(context).GetBool(MainActivity.IS_STAGING_KEY))
+                    .Build();
+                UAirship.TakeOff((Application)context.ApplicationContext, options);
+
                 actionRegistry = new ActionRegistry();
                 actionRegistry.RegisterDefaultActions(context);
             }
@@ -34,10 +50,11 @@ namespace Obdeno.Droid
         }
 
         /// <summary>
-        /// The messaging SDK is given no location here.
+        /// The SDK's location updates are on only while the app may use the location.
         /// </summary>
         public void SetLocationUpdates(PermissionStatus permissionStatus)
         {
+            UAirship.Shared().LocationManager.LocationUpdatesEnabled = permissionStatus == PermissionStatus.Allowed;
         }
 
         public int GetUnreadInboxMessagesCount()

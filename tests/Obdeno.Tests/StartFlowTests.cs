@@ -107,7 +107,9 @@ namespace Obdeno.Tests
         public async Task PushNeedsNoAskOnAndroidAndAskingForLocationGivesTheAppThePhonesPostalCode()
         {
             const string pushRegistration = "com/elnonix/actions/ActionRegistry.registerDefaultActions.(Landroid/content/Context;)V";
+            const string takeOff = "com/elnonix/UAirship.takeOff.(Landroid/app/Application;Lcom/elnonix/AirshipConfigOptions;)V";
             var registrations = Android.Runtime.JNIEnv.CallLog.Count(call => call == pushRegistration);
+            var takeOffs = Android.Runtime.JNIEnv.CallLog.Count(call => call == takeOff);
             Android.Locations.LocationManager.PhoneLocation = new Android.Locations.Location("gps") { Latitude = 40.75, Longitude = -73.99 };
             Android.Locations.Geocoder.PhoneAddress = new Android.Locations.Address(Java.Util.Locale.Default) { PostalCode = "10001" };
             try
@@ -116,7 +118,11 @@ namespace Obdeno.Tests
                 var ask = (AskPage)await ToLocationAsk();
                 Assert.IsType<LocationServicesAskPageViewModel>(ask.ViewModel);
                 Assert.Equal(registrations + 1, Android.Runtime.JNIEnv.CallLog.Count(call => call == pushRegistration));
+                Assert.Equal(takeOffs + 1, Android.Runtime.JNIEnv.CallLog.Count(call => call == takeOff));
+                // The answer reaches the messaging SDK's location manager.
+                var calls = Android.Runtime.JNIEnv.CallLog.Count;
                 Assert.IsType<OnboardingPage>(await TestApp.Tap(ask.ViewModel.AskCommand));
+                Assert.Contains("com/elnonix/location/UALocationManager.setLocationUpdatesEnabled.(Z)V", Android.Runtime.JNIEnv.CallLog.Skip(calls));
                 Assert.Equal(PermissionStatus.Allowed, TestApp.Resolve<IEnvironment>().LocationMonitoringStatus);
                 Assert.Equal("10001", TestApp.Read(() => LocationManager.PostalCode));
             }
