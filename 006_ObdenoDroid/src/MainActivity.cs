@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
+using Android.Net;
 using Android.OS;
 using BranchXamarinSDK;
 using SelraTra.Common;
@@ -31,6 +32,7 @@ namespace Obdeno.Droid
 
         readonly Dictionary<int, TaskCompletionSource<Permission[]>> permissionRequests = new Dictionary<int, TaskCompletionSource<Permission[]>>();
         App app;
+        NetworkStateReceiver networkStateReceiver;
 
         /// <summary>
         /// The running MainActivity, which the platform services ask for permissions.
@@ -59,6 +61,10 @@ namespace Obdeno.Droid
             app = new App(metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density, metrics.Density);
             LoadApplication(app);
 
+            // The shown page reloads what it could not load offline once the network is back.
+            networkStateReceiver = new NetworkStateReceiver();
+            RegisterReceiver(networkStateReceiver, new IntentFilter(ConnectivityManager.ConnectivityAction));
+
             InitializeLinkSession(Intent);
         }
 
@@ -81,6 +87,7 @@ namespace Obdeno.Droid
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            UnregisterReceiver(networkStateReceiver);
             if (Current == this)
             {
                 Current = null;

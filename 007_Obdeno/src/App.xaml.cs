@@ -452,6 +452,15 @@ namespace Obdeno
             IsAppStopped = true;
         }
 
+        /// <summary>
+        /// Called by the platform when the device's network comes back after a loss; the active
+        /// page's view model reloads what it could not load offline.
+        /// </summary>
+        public void OnNetworkReconnected()
+        {
+            DoAppLifeCycleStep(page => page.OnNetworkReconnected());
+        }
+
         async Task InitializeApp()
         {
             var user = await UserManager.GetUser();

@@ -388,6 +388,15 @@ namespace Obdeno
             isShown = false;
         }
 
+        protected internal override async Task OnNetworkReconnected()
+        {
+            await base.OnNetworkReconnected();
+            if (TopPage != null)
+            {
+                await TopPage.OnNetworkReconnected();
+            }
+        }
+
         /// <summary>
         /// Every page of the stack is popped with it, the top one first.
         /// </summary>

@@ -93,5 +93,10 @@ namespace Obdeno
         {
             return PageViewModel?.OnPopped() ?? Task.CompletedTask;
         }
+
+        protected internal virtual Task OnNetworkReconnected()
+        {
+            return PageViewModel?.OnNetworkReconnected() ?? Task.CompletedTask;
+        }
     }
 }

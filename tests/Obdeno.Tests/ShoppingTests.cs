@@ -25,6 +25,7 @@ namespace Obdeno.Tests
     {
         const string NoLongerAvailable = "Content is no longer available";
         const string SearchNoResults = "Search no results";
+        const string UnableToLoadProducts = "Unable to load products";
 
         [Fact]
         public async Task HomeSectionOpensItsLookWhoseProductOpensItsPage()
@@ -56,7 +57,20 @@ namespace Obdeno.Tests
             var women = (CategoryPage)await OpenAppLink("selratra-app://navigateto/women");
             var tiles = TestApp.Read(() => women.ViewModel.Tiles.ToList());
             Assert.Equal(new[] { "Tops", "Dresses", "Sale" }, tiles.Select(t => t.Name));
-            var dresses = await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
+            // Opened offline, the list shows its error; once the phone is back online it loads.
+            PageBase dresses;
+            Android.Net.ConnectivityManager.PhoneConnected = false;
+            try
+            {
+                dresses = await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
+                Assert.Empty(Shown(dresses));
+                Assert.Contains(UnableToLoadProducts, Launcher.Texts(PageFlowManager.RootPage));
+            }
+            finally
+            {
+                Android.Net.ConnectivityManager.PhoneConnected = true;
+            }
+            await Launcher.WaitUntilSettled();
             Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress", "Weekend Look" }, Shown(dresses));
             var look = TestApp.Read(() => Find<ProductsListView>(dresses).Items.Single(i => i.Name == "Weekend Look"));
             Assert.True(look.IsEnsemble);

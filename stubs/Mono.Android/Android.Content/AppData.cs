@@ -1,9 +1,10 @@
 // Stand-in for the Android runtime (Mono.Android): what the phone keeps for an installed app: its
 // data folder (OBDENO_DATA_DIR, else a folder under the user's local application data), shared
 // preferences stored there as files, runtime permissions (the phone's user answers a request with
-// PermissionRequestAnswer), system services, broadcasts to the app's receivers, and intents for
-// other apps (browser, settings, share sheet, mail, store): no other app is installed here, so the
-// phone keeps those intents in OtherAppIntents.
+// PermissionRequestAnswer), system services, broadcasts to the app's receivers (those of its
+// manifest and those it registers), and intents for other apps (browser, settings, share sheet,
+// mail, store): no other app is installed here, so the phone keeps those intents in
+// OtherAppIntents.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -37,6 +38,7 @@ namespace Android.Content
 		static readonly ConcurrentDictionary<string, SharedPreferences> preferences = new ConcurrentDictionary<string, SharedPreferences> ();
 		static readonly ConcurrentDictionary<string, Permission> permissions = new ConcurrentDictionary<string, Permission> ();
 		static readonly ConcurrentDictionary<string, object> services = new ConcurrentDictionary<string, object> ();
+		static readonly ConcurrentDictionary<BroadcastReceiver, IntentFilter> registeredReceivers = new ConcurrentDictionary<BroadcastReceiver, IntentFilter> ();
 
 		/// <summary>Intents that name no component of this app, in the order they were started.</summary>
 		public static readonly ConcurrentQueue<Intent> OtherAppIntents = new ConcurrentQueue<Intent> ();
@@ -98,7 +100,8 @@ namespace Android.Content
 
 		/// <summary>
 		/// Delivers the intent on the main thread to the receiver it names, else to each receiver of
-		/// the loaded apps whose intent filter lists its action.
+		/// the loaded apps whose intent filter lists its action and to each registered receiver
+		/// whose filter has it.
 		/// </summary>
 		public virtual void SendBroadcast (Intent intent)
 		{
@@ -110,6 +113,30 @@ namespace Android.Content
 				var receiverType = type;
 				new Handler (Looper.MainLooper).Post (() => ((BroadcastReceiver) Activator.CreateInstance (receiverType)).OnReceive (this, intent));
 			}
+			if (intent.ComponentType != null)
+				return;
+			foreach (var registered in registeredReceivers.Where (r => r.Value.HasAction (intent.Action))) {
+				var receiver = registered.Key;
+				new Handler (Looper.MainLooper).Post (() => {
+					if (registeredReceivers.ContainsKey (receiver))
+						receiver.OnReceive (this, intent);
+				});
+			}
+		}
+
+		/// <summary>
+		/// The receiver gets the broadcasts that match the filter until it is unregistered. No
+		/// broadcast is sticky here, so none is returned or delivered at once.
+		/// </summary>
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			registeredReceivers [receiver] = filter;
+			return null;
+		}
+
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			registeredReceivers.TryRemove (receiver, out _);
 		}
 
 		static IEnumerable<Type> ReceiverTypes (Assembly assembly)
@@ -119,6 +146,17 @@ namespace Android.Content
 			return assembly.GetTypes ().Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t) && !t.IsAbstract
 				&& t.GetCustomAttribute<BroadcastReceiverAttribute> () != null);
 		}
+	}
+
+	/// <summary>The actions a registered receiver hears.</summary>
+	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
+	public partial class IntentFilter : Java.Lang.Object
+	{
+		readonly string action;
+
+		public IntentFilter (string action) { this.action = action; }
+
+		public bool HasAction (string action) => action == this.action;
 	}
 
 	public partial class Intent

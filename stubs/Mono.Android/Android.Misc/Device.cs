@@ -2,7 +2,8 @@
 // app head asks about: its display (1080 x 1920 pixels at density 3), text formatting of text
 // views, the web view's cookie store, the location service (no position fix unless one is set;
 // no geocoding data, so no addresses), the connectivity service (connected unless a run sets it
-// off), the fingerprint sensor (none), and org.json objects.
+// off; each change is broadcast as on a phone), the fingerprint sensor (none), and org.json
+// objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -210,14 +211,29 @@ namespace Android.Locations
 
 namespace Android.Net
 {
-	/// <summary>The connectivity service: the phone has a network unless a run sets it off.</summary>
+	/// <summary>
+	/// The connectivity service: the phone has a network unless a run sets it off; each change
+	/// goes out to the app's receivers as the connectivity-change broadcast.
+	/// </summary>
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
 	public partial class ConnectivityManager : Java.Lang.Object
 	{
+		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
+
+		static bool phoneConnected = true;
+
 		internal ConnectivityManager () { }
 
 		/// <summary>Whether the phone has a network (stand-in; tests may set it off).</summary>
-		public static bool PhoneConnected { get; set; } = true;
+		public static bool PhoneConnected {
+			get { return phoneConnected; }
+			set {
+				if (value == phoneConnected)
+					return;
+				phoneConnected = value;
+				Android.App.Application.Context.SendBroadcast (new Android.Content.Intent (ConnectivityAction));
+			}
+		}
 
 		public virtual NetworkInfo ActiveNetworkInfo => PhoneConnected ? new NetworkInfo () : null;
 	}
