@@ -12,13 +12,15 @@ namespace Obdeno.Droid
 {
     /// <summary>
     /// Scans with the phone's camera while the view's IsScanning is set: each preview frame is
-    /// decoded with ZXing, and a code found runs BarcodeScannedCommand with its text. The camera
-    /// is released when scanning stops or the view goes.
+    /// decoded with ZXing, and a code found runs BarcodeScannedCommand with its text. The phone
+    /// refuses the camera until the app has the camera permission, so the user is asked first and
+    /// the camera opens only when allowed. The camera is released when scanning stops or the view goes.
     /// </summary>
     public class BarcodeScannerViewRenderer : ViewRenderer<BarcodeScannerView, global::Android.Views.View>, Camera.IPreviewCallback
     {
         readonly BarcodeReaderGeneric reader = new BarcodeReaderGeneric();
         Camera camera;
+        bool askingForCamera;
 
         public BarcodeScannerViewRenderer(Context context) : base(context)
         {
@@ -39,13 +41,23 @@ namespace Obdeno.Droid
             }
         }
 
-        void UpdateScanning()
+        async void UpdateScanning()
         {
-            if (Element != null && Element.IsScanning && camera == null)
+            if (Element != null && Element.IsScanning && camera == null && !askingForCamera)
             {
-                camera = Camera.Open();
-                camera.SetPreviewCallback(this);
-                camera.StartPreview();
+                var environment = AppContainer.Resolve<IEnvironment>();
+                if (environment.CameraPermissionStatus != PermissionStatus.Allowed)
+                {
+                    askingForCamera = true;
+                    await environment.RequestCameraAuthorization();
+                    askingForCamera = false;
+                }
+                if (Element != null && Element.IsScanning && camera == null && environment.CameraPermissionStatus == PermissionStatus.Allowed)
+                {
+                    camera = Camera.Open();
+                    camera.SetPreviewCallback(this);
+                    camera.StartPreview();
+                }
             }
             else if ((Element == null || !Element.IsScanning) && camera != null)
             {

@@ -163,29 +163,52 @@ namespace Obdeno.Tests
             // Home's camera button, then the barcode choice; the platform gives the scanner view its renderer.
             var home = await TestApp.AtHome();
             var scanButton = TestApp.Read(() => FindAll<StateView>(home).First(v => v.Content is StateIcon icon && icon.Images == Images.SCAN_BUTTON_STATE));
-            await TestApp.Tap(scanButton.Command);
-            var chooser = TestApp.Read(() => Find<ScanChooserPage>(PageFlowManager.RootPage));
-            Assert.IsType<BarcodeProductSearchPage>(await TestApp.Tap(chooser.ViewModel.ScanCodeTappedCommand));
+            try
+            {
+                // The scanner asks for the camera and the user denies it: a product's label in front of the camera opens nothing.
+                Context.PermissionRequestAnswer = Android.Content.PM.Permission.Denied;
+                await TestApp.Tap(scanButton.Command);
+                var chooser = TestApp.Read(() => Find<ScanChooserPage>(PageFlowManager.RootPage));
+                Assert.IsType<BarcodeProductSearchPage>(await TestApp.Tap(chooser.ViewModel.ScanCodeTappedCommand));
+                Android.Hardware.Camera.PictureInFront = Picture("012300100101");
+                Assert.IsType<BarcodeProductSearchPage>(await Launcher.WaitUntilSettled());
+                Assert.Equal(PermissionStatus.Denied, TestApp.Resolve<IEnvironment>().CameraPermissionStatus);
+                Android.Hardware.Camera.PictureInFront = null;
 
-            // Pictures held in front of the phone's camera: one with no barcode, then an unknown code.
-            Android.Hardware.Camera.PictureInFront = Picture(null);
-            Assert.IsType<BarcodeProductSearchPage>(await Launcher.WaitUntilSettled());
-            Android.Hardware.Camera.PictureInFront = Picture("000000000000");
-            await WaitForText("Cant find product by barcode");
-            Android.Hardware.Camera.PictureInFront = null;
-            await TapButton(PageFlowManager.RootPage, "OK");
+                // Back, and the scanner again: asked again, the user allows.
+                Context.PermissionRequestAnswer = Android.Content.PM.Permission.Granted;
+                await TestApp.Do(() => App.CurrentApp.PopPageAsync());
+                await TestApp.Tap(scanButton.Command);
+                chooser = TestApp.Read(() => Find<ScanChooserPage>(PageFlowManager.RootPage));
+                Assert.IsType<BarcodeProductSearchPage>(await TestApp.Tap(chooser.ViewModel.ScanCodeTappedCommand));
+                Assert.Equal(PermissionStatus.Allowed, TestApp.Resolve<IEnvironment>().CameraPermissionStatus);
 
-            Android.Hardware.Camera.PictureInFront = Picture("012300100101");
-            var product = await Launcher.WaitForPage<ProductPage>();
-            Android.Hardware.Camera.PictureInFront = null;
-            await Launcher.WaitUntilSettled();
-            Assert.Equal("Ribbed Tank Top", product.ViewModel.Name);
+                // Pictures held in front of the phone's camera: one with no barcode, then an unknown code.
+                Android.Hardware.Camera.PictureInFront = Picture(null);
+                Assert.IsType<BarcodeProductSearchPage>(await Launcher.WaitUntilSettled());
+                Android.Hardware.Camera.PictureInFront = Picture("000000000000");
+                await WaitForText("Cant find product by barcode");
+                Android.Hardware.Camera.PictureInFront = null;
+                await TapButton(PageFlowManager.RootPage, "OK");
 
-            // A code typed in by hand.
-            var scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
-            scan.ViewModel.Barcode = " 012300300101 ";
-            product = (ProductPage)await TestApp.Tap(scan.ViewModel.SearchCommand);
-            Assert.Equal("Slim Fit Jeans", product.ViewModel.Name);
+                Android.Hardware.Camera.PictureInFront = Picture("012300100101");
+                var product = await Launcher.WaitForPage<ProductPage>();
+                Android.Hardware.Camera.PictureInFront = null;
+                await Launcher.WaitUntilSettled();
+                Assert.Equal("Ribbed Tank Top", product.ViewModel.Name);
+
+                // A code typed in by hand.
+                var scan = (BarcodeProductSearchPage)await OpenAppLink("selratra-app://scan-now");
+                scan.ViewModel.Barcode = " 012300300101 ";
+                product = (ProductPage)await TestApp.Tap(scan.ViewModel.SearchCommand);
+                Assert.Equal("Slim Fit Jeans", product.ViewModel.Name);
+            }
+            finally
+            {
+                Context.PermissionRequestAnswer = Android.Content.PM.Permission.Granted;
+                Context.SetPermission(Android.Manifest.Permission.Camera, Android.Content.PM.Permission.Denied);
+                Android.Hardware.Camera.PictureInFront = null;
+            }
         }
 
         [Fact]

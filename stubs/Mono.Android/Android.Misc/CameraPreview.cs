@@ -3,8 +3,10 @@
 // (PictureInFront, an image file). While the preview runs, the camera hands the preview callback a
 // frame about ten times a second, on the thread that opened it (the main thread): the picture
 // fitted into the preview size over a grey background, in the camera's NV21 preview format. With
-// no picture, the frames are of the grey background alone.
+// no picture, the frames are of the grey background alone. As on a phone, the camera does not open
+// while the app lacks the camera permission.
 using System;
+using Android.App;
 using Android.OS;
 using SkiaSharp;
 
@@ -31,7 +33,12 @@ namespace Android.Hardware
 			set { pictureInFront = value; }
 		}
 
-		public static Camera Open () => new Camera ();
+		public static Camera Open ()
+		{
+			if (Application.Context.CheckSelfPermission (Manifest.Permission.Camera) != Android.Content.PM.Permission.Granted)
+				throw new Java.Lang.RuntimeException ("Fail to connect to camera service");
+			return new Camera ();
+		}
 
 		public virtual Parameters GetParameters () => new Parameters (new Size (this, PreviewWidth, PreviewHeight));
 
