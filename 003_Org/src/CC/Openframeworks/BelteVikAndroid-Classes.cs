@@ -353,4 +353,118 @@ namespace Org.Apache.Sanselan.Common
 		string ToString (string p0);
 
 	}
+
+	/// <summary>
+	/// Wraps a Java IImageMetadata that reaches managed code without a managed peer, such as the
+	/// result of ImageParser.GetMetadata.
+	/// </summary>
+	[global::Android.Runtime.Register ("org/apache/sanselan/common/IImageMetadata", DoNotGenerateAcw=true)]
+	internal class IImageMetadataInvoker : global::Java.Lang.Object, IImageMetadata {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		IntPtr class_ref;
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static IImageMetadata GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IImageMetadata> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "org.apache.sanselan.common.IImageMetadata"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IImageMetadataInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getItems;
+#pragma warning disable 0169
+		static Delegate GetGetItemsHandler ()
+		{
+			if (cb_getItems == null)
+				cb_getItems = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetItems);
+			return cb_getItems;
+		}
+
+		static IntPtr n_GetItems (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Apache.Sanselan.Common.IImageMetadata __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Common.IImageMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList.ToLocalJniHandle (__this.Items);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getItems;
+		public unsafe global::System.Collections.IList Items {
+			get {
+				if (id_getItems == IntPtr.Zero)
+					id_getItems = JNIEnv.GetMethodID (class_ref, "getItems", "()Ljava/util/ArrayList;");
+				return global::Android.Runtime.JavaList.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getItems), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_toString_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetToString_Ljava_lang_String_Handler ()
+		{
+			if (cb_toString_Ljava_lang_String_ == null)
+				cb_toString_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ToString_Ljava_lang_String_);
+			return cb_toString_Ljava_lang_String_;
+		}
+
+		static IntPtr n_ToString_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Org.Apache.Sanselan.Common.IImageMetadata __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Common.IImageMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.ToString (p0));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_toString_Ljava_lang_String_;
+		/// <summary>
+		/// The prefix string is a new local reference, deleted once the call has returned.
+		/// </summary>
+		public unsafe string ToString (string p0)
+		{
+			if (id_toString_Ljava_lang_String_ == IntPtr.Zero)
+				id_toString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toString", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("org/apache/sanselan/common/IImageMetadata", typeof (IImageMetadataInvoker));
+	}
 }
