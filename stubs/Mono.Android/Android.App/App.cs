@@ -27,7 +27,6 @@ namespace Android.App
 
 		public virtual Intent Intent { get; set; }
 		public virtual bool IsFinishing { get; private set; }
-		public virtual bool IsDestroyed => state == State.Destroyed;
 		public Application Application => ApplicationContext as Application;
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
@@ -208,7 +207,6 @@ namespace Android.App
 		public override Context ApplicationContext => Context;
 
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 	}
 
 	public enum StartCommandResult
@@ -229,8 +227,6 @@ namespace Android.App
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
 	public partial class Service : ContextWrapper
 	{
-		int startId;
-
 		public Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -238,17 +234,6 @@ namespace Android.App
 		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
 		public virtual IBinder OnBind (Intent intent) => null;
 		public virtual void OnDestroy () { }
-
-		internal void Start (Intent intent)
-		{
-			OnCreate ();
-			OnStartCommand (intent, 0, ++startId);
-		}
-
-		public void StopSelf ()
-		{
-			OnDestroy ();
-		}
 	}
 
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
@@ -409,7 +394,6 @@ namespace Android.App
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ActivityAttribute : Attribute
 	{
-		public bool AlwaysRetainTaskState { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 		public bool Enabled { get; set; }
 		public bool Exported { get; set; }
@@ -419,10 +403,7 @@ namespace Android.App
 		public bool MainLauncher { get; set; }
 		public string Name { get; set; }
 		public bool NoHistory { get; set; }
-		public string ParentActivity { get; set; }
-		public string RoundIcon { get; set; }
 		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
-		public string TaskAffinity { get; set; }
 		public string Theme { get; set; }
 	}
 
@@ -447,16 +428,8 @@ namespace Android.App
 		}
 
 		public string [] Actions { get; private set; }
-		public bool AutoVerify { get; set; }
 		public string [] Categories { get; set; }
-		public string DataHost { get; set; }
-		public string [] DataHosts { get; set; }
-		public string DataMimeType { get; set; }
-		public string DataPath { get; set; }
-		public string DataPathPrefix { get; set; }
-		public string DataPort { get; set; }
 		public string DataScheme { get; set; }
-		public string [] DataSchemes { get; set; }
 		public string Icon { get; set; }
 		public string Label { get; set; }
 		public int Priority { get; set; }

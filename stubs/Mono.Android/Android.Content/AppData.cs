@@ -256,7 +256,6 @@ namespace Android.Content
 		internal ClipboardManager () { }
 
 		public virtual ClipData PrimaryClip { get; set; }
-		public virtual bool HasPrimaryClip => PrimaryClip != null;
 	}
 }
 
@@ -290,8 +289,6 @@ namespace Android.App
 
 	public partial class Activity
 	{
-		static readonly ConcurrentDictionary<string, bool> requested = new ConcurrentDictionary<string, bool> ();
-
 		/// <summary>
 		/// A single-task activity already in the back stack, when the intent names its type: the
 		/// activities above it are finished, so it comes back to the front once they are gone.
@@ -327,16 +324,9 @@ namespace Android.App
 			for (int i = 0; i < permissions.Length; i++) {
 				if (CheckSelfPermission (permissions [i]) != Permission.Granted)
 					SetPermission (permissions [i], PermissionRequestAnswer);
-				requested [permissions [i]] = true;
 				results [i] = CheckSelfPermission (permissions [i]);
 			}
 			new Handler (Looper.MainLooper).Post (() => OnRequestPermissionsResult (requestCode, permissions, results));
-		}
-
-		/// <summary>True once a request for the permission was denied.</summary>
-		public virtual bool ShouldShowRequestPermissionRationale (string permission)
-		{
-			return requested.ContainsKey (permission) && CheckSelfPermission (permission) != Permission.Granted;
 		}
 
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Permission [] grantResults)

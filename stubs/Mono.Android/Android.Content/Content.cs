@@ -50,16 +50,6 @@ namespace Android.Content
 		{
 			StartActivity (new Intent (this, type));
 		}
-
-		/// <summary>Creates the service the intent names and runs OnCreate and OnStartCommand.</summary>
-		public virtual ComponentName StartService (Intent service)
-		{
-			if (service.ComponentType == null)
-				return null;
-			var instance = (Service) Activator.CreateInstance (service.ComponentType);
-			instance.Start (service);
-			return new ComponentName (PackageName, service.ComponentType.FullName);
-		}
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -137,7 +127,6 @@ namespace Android.Content
 
 		public virtual Intent SetAction (string action) { Action = action; return this; }
 		public virtual Intent SetData (Android.Net.Uri data) { Data = data; return this; }
-		public virtual Intent SetClass (Context packageContext, Type type) { ComponentType = type; return this; }
 		public virtual Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public virtual Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public virtual Intent AddCategory (string category) { categories.Add (category); return this; }
@@ -157,12 +146,7 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, double value) => Put (name, value);
 		public virtual Intent PutExtras (Bundle extras) { if (Extras == null) Extras = new Bundle (); Extras.PutAll (extras); return this; }
 
-		public virtual bool HasExtra (string name) => Extras != null && Extras.ContainsKey (name);
 		public virtual string GetStringExtra (string name) => Extras == null ? null : Extras.GetString (name);
-		public virtual int GetIntExtra (string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt (name, defaultValue);
-		public virtual long GetLongExtra (string name, long defaultValue) => Extras == null ? defaultValue : Extras.GetLong (name, defaultValue);
-		public virtual bool GetBooleanExtra (string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean (name, defaultValue);
-		public virtual double GetDoubleExtra (string name, double defaultValue) => Extras == null ? defaultValue : Extras.GetDouble (name, defaultValue);
 
 		public override string ToString ()
 		{

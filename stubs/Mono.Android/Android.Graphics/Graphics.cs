@@ -22,9 +22,6 @@ namespace Android.Graphics
 
 		public int ToArgb () => color;
 
-		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
-		public static Color Rgb (int red, int green, int blue) => new Color (red, green, blue);
-
 		public static implicit operator int (Color color) => color.color;
 
 		public static Color Transparent => new Color (0);

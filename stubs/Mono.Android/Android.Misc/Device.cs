@@ -20,7 +20,6 @@ namespace Android.Util
 		public int HeightPixels { get; set; } = 1920;
 		public float Density { get; set; } = 3f;
 		public float ScaledDensity { get; set; } = 3f;
-		public int DensityDpi => (int) (Density * 160);
 	}
 
 	public enum ComplexUnitType
@@ -195,8 +194,6 @@ namespace Android.Locations
 	public partial class Geocoder : Java.Lang.Object
 	{
 		public Geocoder (Android.Content.Context context) { }
-
-		public static bool IsPresent => false;
 
 		/// <summary>The address where the phone is (stand-in; tests may set it).</summary>
 		public static Address PhoneAddress { get; set; }

@@ -124,8 +124,6 @@ namespace Android.OS
 	{
 		internal Vibrator () { }
 
-		public virtual bool HasVibrator => false;
-
 		public virtual void Vibrate (long milliseconds)
 		{
 			Android.Util.Log.Debug ("Vibrator", "vibrate " + milliseconds + " ms");

@@ -33,11 +33,8 @@ namespace Android.OS
 		public Java.Lang.Object Get (string key) => Java.Lang.Object.FromValue (Get<object> (key, null));
 
 		public void PutString (string key, string value) => Put (key, value);
-		public void PutInt (string key, int value) => Put (key, value);
 		public void PutLong (string key, long value) => Put (key, value);
 		public void PutBoolean (string key, bool value) => Put (key, value);
-		public void PutDouble (string key, double value) => Put (key, value);
-		public void PutBundle (string key, Bundle value) => Put (key, value);
 
 		public string GetString (string key) => Get<string> (key, null);
 		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
@@ -49,7 +46,6 @@ namespace Android.OS
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
 		public double GetDouble (string key) => Get (key, 0.0);
 		public double GetDouble (string key, double defaultValue) => Get (key, defaultValue);
-		public Bundle GetBundle (string key) => Get<Bundle> (key, null);
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
@@ -199,7 +195,6 @@ namespace Android.Net
 		public virtual string Path => Decode (EncodedPath);
 		public virtual string Query => Decode (EncodedQuery);
 		public virtual string Fragment => Decode (EncodedFragment);
-		public virtual bool IsHierarchical => Scheme == null || text.Length > Scheme.Length + 1 && text [Scheme.Length + 1] == '/';
 
 		public virtual string Host {
 			get {
@@ -219,53 +214,6 @@ namespace Android.Net
 				int port;
 				return colon >= 0 && int.TryParse (authority.Substring (colon + 1), out port) ? port : -1;
 			}
-		}
-
-		public virtual IList<string> PathSegments {
-			get {
-				var segments = new List<string> ();
-				if (EncodedPath != null)
-					foreach (var segment in EncodedPath.Split ('/'))
-						if (segment.Length > 0)
-							segments.Add (Decode (segment));
-				return segments;
-			}
-		}
-
-		public virtual string LastPathSegment {
-			get {
-				var segments = PathSegments;
-				return segments.Count == 0 ? null : segments [segments.Count - 1];
-			}
-		}
-
-		/// <summary>The decoded names of the query parameters, each once, in order.</summary>
-		public virtual ICollection<string> QueryParameterNames {
-			get {
-				var names = new List<string> ();
-				foreach (var pair in QueryPairs ())
-					if (!names.Contains (pair.Key))
-						names.Add (pair.Key);
-				return names;
-			}
-		}
-
-		/// <summary>The decoded value of the first query parameter named <paramref name="key"/>, or null.</summary>
-		public virtual string GetQueryParameter (string key)
-		{
-			foreach (var pair in QueryPairs ())
-				if (pair.Key == key)
-					return pair.Value;
-			return null;
-		}
-
-		public virtual IList<string> GetQueryParameters (string key)
-		{
-			var values = new List<string> ();
-			foreach (var pair in QueryPairs ())
-				if (pair.Key == key)
-					values.Add (pair.Value);
-			return values;
 		}
 
 		public override string ToString () => text;
@@ -302,21 +250,7 @@ namespace Android.Net
 			EncodedPath = rest;
 		}
 
-		IEnumerable<KeyValuePair<string, string>> QueryPairs ()
-		{
-			if (string.IsNullOrEmpty (EncodedQuery))
-				yield break;
-			foreach (var part in EncodedQuery.Split ('&')) {
-				int eq = part.IndexOf ('=');
-				yield return new KeyValuePair<string, string> (
-						DecodeQuery (eq < 0 ? part : part.Substring (0, eq)),
-						eq < 0 ? "" : DecodeQuery (part.Substring (eq + 1)));
-			}
-		}
-
 		static string Decode (string s) => s == null ? null : System.Uri.UnescapeDataString (s);
-
-		static string DecodeQuery (string s) => Decode (s.Replace ('+', ' '));
 
 		public static string Encode (string s) => s == null ? null : System.Uri.EscapeDataString (s);
 	}

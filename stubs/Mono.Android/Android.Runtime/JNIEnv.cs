@@ -42,11 +42,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type)
-		{
-			return FindClass (GetJniName (type));
-		}
-
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
 			return JavaVM.GetMemberId (kls, name, signature);

@@ -63,7 +63,6 @@ namespace Android.Runtime
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 		public bool IsField { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]

@@ -20,8 +20,6 @@ namespace Android.Views
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object
 	{
-		IOnClickListener clickListener;
-
 		public View (Context context) { Context = context; }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -38,8 +36,6 @@ namespace Android.Views
 		public virtual int PaddingBottom { get; private set; }
 		public virtual ViewGroup Parent { get; internal set; }
 
-		public event EventHandler Click;
-
 		public virtual void SetPadding (int left, int top, int right, int bottom)
 		{
 			PaddingLeft = left;
@@ -52,22 +48,6 @@ namespace Android.Views
 		{
 			if (!Clickable)
 				Clickable = true;
-			clickListener = l;
-		}
-
-		/// <summary>Runs the click listener, as a tap on the view does.</summary>
-		public virtual bool PerformClick ()
-		{
-			bool handled = false;
-			if (clickListener != null) {
-				clickListener.OnClick (this);
-				handled = true;
-			}
-			if (Click != null) {
-				Click (this, EventArgs.Empty);
-				handled = true;
-			}
-			return handled;
 		}
 
 		public View FindViewById (int id)
@@ -111,9 +91,6 @@ namespace Android.Views
 
 		public ViewGroup (Context context) : base (context) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public virtual int ChildCount => children.Count;
-		public virtual View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 
 		public virtual void AddView (View child)
 		{

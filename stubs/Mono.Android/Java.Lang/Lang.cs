@@ -88,10 +88,6 @@ namespace Java.Lang
 
 		public string Name => (Android.Runtime.JavaVM.GetClassName (Handle) ?? "java/lang/Object").Replace ('/', '.');
 
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
-
-		public static Class ForName (string className) => GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.DoNotTransfer);
-
 		public override string ToString () => "class " + Name;
 	}
 
@@ -118,7 +114,6 @@ namespace Java.Lang
 
 		public virtual int IntValue () => System.Convert.ToInt32 (Value);
 		public virtual long LongValue () => System.Convert.ToInt64 (Value);
-		public virtual float FloatValue () => System.Convert.ToSingle (Value);
 		public virtual double DoubleValue () => System.Convert.ToDouble (Value);
 		public override string ToString () => System.Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture);
 		public override bool Equals (object obj) => obj != null && obj.GetType () == GetType () && Equals (((Number) obj).Value, Value);

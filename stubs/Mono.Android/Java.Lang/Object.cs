@@ -149,10 +149,6 @@ namespace Java.Lang
 
 		protected virtual Type ThresholdType => typeof (Throwable);
 
-		public virtual Throwable Cause => InnerException as Throwable;
-
-		public virtual string LocalizedMessage => Message;
-
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;

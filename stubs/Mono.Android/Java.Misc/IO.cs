@@ -49,7 +49,6 @@ namespace Java.IO
 		public virtual string Name => System.IO.Path.GetFileName (path);
 		public virtual string Parent => System.IO.Path.GetDirectoryName (path);
 		public virtual bool Exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
-		public virtual bool IsDirectory => System.IO.Directory.Exists (path);
 		public virtual long Length () => System.IO.File.Exists (path) ? new System.IO.FileInfo (path).Length : 0;
 		public virtual bool Mkdirs () => System.IO.Directory.CreateDirectory (path).Exists;
 		public override string ToString () => path;
@@ -89,8 +88,6 @@ namespace Java.IO
 
 		public virtual int Available () => 0;
 		public virtual void Close () { }
-		public virtual bool MarkSupported () => false;
-		public virtual void Mark (int readlimit) { }
 		public virtual void Reset () => throw new IOException ("mark/reset not supported");
 	}
 
@@ -184,7 +181,6 @@ namespace Java.IO
 		protected PrintWriter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public override void Write (char [] buf, int offset, int count) { if (writer != null) writer.Write (buf, offset, count); }
-		public virtual void Println (string str) => Write (str + "\n");
 		public override void Flush () { if (writer != null) writer.Flush (); }
 	}
 

@@ -13,7 +13,6 @@ namespace Java.Net
 		public URL (string spec) { this.spec = spec; }
 		public URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string Protocol => spec == null ? null : new Uri (spec).Scheme;
 		public string Host => spec == null ? null : new Uri (spec).Host;
 		public override string ToString () => spec;
 	}
@@ -36,9 +35,7 @@ namespace Java.Nio
 
 		internal byte [] Array { get; private set; }
 
-		public static ByteBuffer Allocate (int capacity) => new ByteBuffer (new byte [capacity]);
 		public static ByteBuffer Wrap (byte [] array) => new ByteBuffer (array);
-		public virtual int Capacity () => Array == null ? 0 : Array.Length;
 		public int CompareTo (Java.Lang.Object o) => 0;
 	}
 
