@@ -54,7 +54,21 @@ namespace Obdeno
         protected override async Task Initialize()
         {
             await base.Initialize();
+            await LoadRefine();
+        }
 
+        protected internal override async Task OnNetworkReconnected()
+        {
+            // Options that failed to load offline are loaded before the products reload.
+            if (Refine == null)
+            {
+                await LoadRefine();
+            }
+            await base.OnNetworkReconnected();
+        }
+
+        private async Task LoadRefine()
+        {
             try
             {
                 var refinements = await CategoryManager.GetRefineList(GetParameters());
@@ -72,8 +86,9 @@ namespace Obdeno
 
         private void ApplyRefine()
         {
-            _isRefineApplied = true;
-            AdobeAnalyticsEventTracker.Tracker.OnShopScreenCategoryFilterApplied(Refine.ToDictionary());
+            // Without loaded options the products reload unfiltered.
+            _isRefineApplied = Refine != null;
+            AdobeAnalyticsEventTracker.Tracker.OnShopScreenCategoryFilterApplied((Refine ?? new RefineModel()).ToDictionary());
             ReloadProducts();
         }
     }

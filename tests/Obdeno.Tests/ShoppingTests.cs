@@ -65,6 +65,7 @@ namespace Obdeno.Tests
                 dresses = await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
                 Assert.Empty(Shown(dresses));
                 Assert.Contains(UnableToLoadProducts, Launcher.Texts(PageFlowManager.RootPage));
+                await TestApp.Tap(((ShopCategoryPage)dresses).ViewModel.ApplyRefineCommand);
             }
             finally
             {
@@ -72,6 +73,10 @@ namespace Obdeno.Tests
             }
             await Launcher.WaitUntilSettled();
             Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress", "Weekend Look" }, Shown(dresses));
+            // The filter options come back with the network too.
+            await Refine((ShopCategoryPage)dresses, ("Color", "Black"));
+            Assert.Equal(new[] { "Satin Slip Dress" }, Shown(dresses));
+            await Refine((ShopCategoryPage)dresses, ("Color", null));
             var look = TestApp.Read(() => Find<ProductsListView>(dresses).Items.Single(i => i.Name == "Weekend Look"));
             Assert.True(look.IsEnsemble);
             var outfit = Assert.IsType<EnsemblePage>(await TestApp.Tap(look.EnsembleItemTappedCommand));
