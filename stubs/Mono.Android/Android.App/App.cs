@@ -232,7 +232,6 @@ namespace Android.App
 
 		public virtual void OnCreate () { }
 		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
-		public virtual IBinder OnBind (Intent intent) => null;
 		public virtual void OnDestroy () { }
 	}
 
@@ -410,13 +409,7 @@ namespace Android.App
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ServiceAttribute : Attribute
 	{
-		public bool Enabled { get; set; }
-		public bool Exported { get; set; }
-		public string Icon { get; set; }
 		public string Label { get; set; }
-		public string Name { get; set; }
-		public string Permission { get; set; }
-		public string Process { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]

@@ -211,12 +211,8 @@ namespace Android.Content
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class BroadcastReceiverAttribute : Attribute
 	{
-		public bool Enabled { get; set; }
 		public bool Exported { get; set; }
-		public string Label { get; set; }
 		public string Name { get; set; }
-		public string Permission { get; set; }
-		public string Process { get; set; }
 	}
 }
 

@@ -38,14 +38,10 @@ namespace Android.OS
 
 		public string GetString (string key) => Get<string> (key, null);
 		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
-		public int GetInt (string key) => Get (key, 0);
-		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);
 		public long GetLong (string key) => Get (key, 0L);
 		public long GetLong (string key, long defaultValue) => Get (key, defaultValue);
 		public bool GetBoolean (string key) => Get (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
-		public double GetDouble (string key) => Get (key, 0.0);
-		public double GetDouble (string key, double defaultValue) => Get (key, defaultValue);
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
@@ -121,11 +117,6 @@ namespace Android.OS
 			return (Java.Lang.Object []) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "newArray",
 							"(I)[Ljava/lang/Object;"), new JValue (size)), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
 		}
-	}
-
-	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
-	public partial interface IBinder : IJavaObject
-	{
 	}
 
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]

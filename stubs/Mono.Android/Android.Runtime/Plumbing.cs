@@ -74,7 +74,6 @@ namespace Android.Runtime
 	public sealed partial class PreserveAttribute : Attribute
 	{
 		public bool AllMembers;
-		public bool Conditional;
 	}
 
 	public static partial class JNINativeWrapper
