@@ -58,14 +58,14 @@ namespace Obdeno.Tests
             var tiles = TestApp.Read(() => women.ViewModel.Tiles.ToList());
             Assert.Equal(new[] { "Tops", "Dresses", "Sale" }, tiles.Select(t => t.Name));
             // Opened offline, the list shows its error; once the phone is back online it loads.
-            PageBase dresses;
+            ShopCategoryPage dresses;
             Android.Net.ConnectivityManager.PhoneConnected = false;
             try
             {
-                dresses = await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
+                dresses = (ShopCategoryPage)await TestApp.Tap(tiles[1].TileTappedCommand, tiles[1]);
                 Assert.Empty(Shown(dresses));
                 Assert.Contains(UnableToLoadProducts, Launcher.Texts(PageFlowManager.RootPage));
-                await TestApp.Tap(((ShopCategoryPage)dresses).ViewModel.ApplyRefineCommand);
+                await TestApp.Tap(dresses.ViewModel.ApplyRefineCommand);
             }
             finally
             {
@@ -74,9 +74,9 @@ namespace Obdeno.Tests
             await Launcher.WaitUntilSettled();
             Assert.Equal(new[] { "Floral Midi Dress", "Satin Slip Dress", "Weekend Look" }, Shown(dresses));
             // The filter options come back with the network too.
-            await Refine((ShopCategoryPage)dresses, ("Color", "Black"));
+            await Refine(dresses, ("Color", "Black"));
             Assert.Equal(new[] { "Satin Slip Dress" }, Shown(dresses));
-            await Refine((ShopCategoryPage)dresses, ("Color", null));
+            await Refine(dresses, ("Color", null));
             var look = TestApp.Read(() => Find<ProductsListView>(dresses).Items.Single(i => i.Name == "Weekend Look"));
             Assert.True(look.IsEnsemble);
             var outfit = Assert.IsType<EnsemblePage>(await TestApp.Tap(look.EnsembleItemTappedCommand));
