@@ -11,7 +11,11 @@ namespace ElnoNix.Location
 	/// </summary>
 	[Android.Runtime.Preserve(AllMembers = true)]
 	[Service(Label = "Segments Service")]
-	public class LocationService
+	public class LocationService : Service
 	{
+		public override IBinder OnBind(Intent intent)
+		{
+			return null;
+		}
 	}
 }

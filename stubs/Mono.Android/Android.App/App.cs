@@ -232,6 +232,7 @@ namespace Android.App
 
 		public virtual void OnCreate () { }
 		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
+		public virtual IBinder OnBind (Intent intent) => null;
 		public virtual void OnDestroy () { }
 	}
 

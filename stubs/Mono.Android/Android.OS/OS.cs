@@ -119,6 +119,11 @@ namespace Android.OS
 		}
 	}
 
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public partial interface IBinder : IJavaObject
+	{
+	}
+
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
 	public abstract partial class AsyncTask : Java.Lang.Object
 	{
