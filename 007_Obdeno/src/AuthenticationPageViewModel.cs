@@ -125,9 +125,10 @@ namespace Obdeno
             }
             catch (Exception ex)
             {
-                // On failure the task is left pending, so callers awaiting AuthenticationTask do
-                // not resume.
+                // On failure the task completes with null, so callers awaiting AuthenticationTask
+                // resume.
                 App.HandleException(Localized["UnableToLoadPageContent"], ex);
+                authenticationTaskCompletionSource.TrySetResult(null);
             }
         }
 
@@ -173,6 +174,7 @@ namespace Obdeno
             catch (Exception ex)
             {
                 App.HandleException(Localized["UnableToLoadPageContent"], ex);
+                authenticationTaskCompletionSource.TrySetResult(null);
             }
         }
     }
