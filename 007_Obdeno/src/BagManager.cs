@@ -141,7 +141,7 @@ namespace Obdeno
                 {
                     foreach (BagItem item in MyBag.Items)
                     {
-                        if (count == 0 && item.SkuCodeId == duplicateItems[0].SkuCodeId)
+                        if (count == 0 && BagItemsAreSame(item, duplicateItems[0]))
                         {
                             // The first matching line takes the summed quantity, for example 2 + 3
                             // = 5. It is removed from the duplicates list so that Except drops
@@ -150,7 +150,7 @@ namespace Obdeno
                             duplicateItems.Remove(item);
                             count++;
                         }
-                        else if (count > 0 && item.SkuCodeId == duplicateItems[0].SkuCodeId)
+                        else if (count > 0 && BagItemsAreSame(item, duplicateItems[0]))
                         {
                             count++;
                         }
@@ -538,8 +538,8 @@ namespace Obdeno
         /// <summary>
         /// Only lines with a StoreId are checked. This returns true only when the store is no
         /// longer listed for the SKU near the saved postal code. Stock below the bag quantity is
-        /// not out of stock: the bag line and the item being persisted are both cut to the store's
-        /// quantity, for example 5 down to 2, and false is returned.
+        /// not out of stock: the bag line is cut to the store's quantity, for example 5 down to 2,
+        /// the item being persisted is reduced by the same amount, and false is returned.
         /// </summary>
         public async Task<bool> IsBopisItemOutOfStock(BagItem item)
         {
@@ -552,14 +552,18 @@ namespace Obdeno
                 {   // bopis item is no longer available
                     return true;
                 }
-                else if (bopisStore.Qty < item.Quantity)
+                else
                 {
-                    // need to adjust the qty
-                    var bagItem = MyBag.Items.FirstOrDefault(i => i.SkuCodeId == item.SkuCodeId);
-                    bagItem.Quantity = bopisStore.Qty;
-                    item.Quantity = bopisStore.Qty;
-                    await SaveBagToCache();
-                    MessagingCenter.Send(this, "BAG_ITEMS_CHANGED_EVENT");
+                    var bagItem = MyBag.Items.FirstOrDefault(i => BagItemsAreSame(i, item));
+                    int totalQuantity = bagItem?.Quantity ?? item.Quantity;
+                    if (bopisStore.Qty < totalQuantity)
+                    {
+                        // need to adjust the qty
+                        item.Quantity -= totalQuantity - bopisStore.Qty;
+                        bagItem.Quantity = bopisStore.Qty;
+                        await SaveBagToCache();
+                        MessagingCenter.Send(this, "BAG_ITEMS_CHANGED_EVENT");
+                    }
                 }
             }
             return false;
