@@ -57,7 +57,7 @@ namespace Obdeno
             }
             if (!string.IsNullOrWhiteSpace(SearchCriteria))
             {
-                AppendParameter(resourceBuilder, PARAMETER_CRITERIA, SearchCriteria);
+                AppendParameter(resourceBuilder, PARAMETER_CRITERIA, Uri.EscapeDataString(SearchCriteria));
                 // The configured search filter is only added when there is search text, right
                 // after the criteria parameter.
                 string additionalCriteria = AppContainer.Resolve<StaticConfigurationManager>().GetAppVariable("searchFilter");
