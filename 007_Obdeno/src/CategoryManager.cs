@@ -184,10 +184,10 @@ namespace Obdeno
 
         private static string GetUrlSuffix(string url)
         {
-            // The query string starts with '?' after a trailing slash and with '&' otherwise,
-            // which assumes any other URL already has a query. For example, "/women/" becomes
+            // The query string starts with '&' when the URL already has a query and with '?'
+            // otherwise. For example, "/women/" becomes
             // "/women/?json=1" and "/c?id=5" becomes "/c?id=5&json=1".
-            return url.EndsWith("/", StringComparison.OrdinalIgnoreCase)? "?json=1": "&json=1";
+            return url.Contains("?") ? "&json=1" : "?json=1";
         }
 
         private static List<Category> CreateSubCategories(MenuItem parent)
