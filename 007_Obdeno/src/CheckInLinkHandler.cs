@@ -118,7 +118,17 @@ namespace Obdeno
             }
 
             // Returning User
-            if (checkInInfo.CheckInList != null && checkInInfo.CheckInList.QRCodes.Count > 0)
+            if (checkInInfo.CheckInList == null)
+            {
+                checkInInfo.CheckInList = new CustomerCheckInListDto { CustomerIdentifier = userIdentifier };
+            }
+
+            if (checkInInfo.CheckInList.QRCodes == null)
+            {
+                checkInInfo.CheckInList.QRCodes = new List<CheckInLink>();
+            }
+
+            if (checkInInfo.CheckInList != null)
             {
                 var checkInDuplicate = checkInInfo.CheckInList.QRCodes
                                                 .FirstOrDefault(x => x.Promotion == link.Promotion &&
