@@ -158,8 +158,7 @@ namespace Obdeno
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         PrepareToDisplay(items);
-                        // pendingViews are always appended to the end of Children, not placed at
-                        // index.
+                        // pendingViews are inserted into Children starting at index.
                         SyncViews(index + items.Count);
                         // Only children from index onwards are repositioned; earlier cells stay
                         // where they were.
@@ -215,20 +214,15 @@ namespace Obdeno
         }
 
         /// <summary>
-        /// Children grows by the pending views, then is cut back to resultViewsCount by removing
-        /// the current first child each time.
+        /// Children grows by the pending views, inserted so that the last one ends just before
+        /// position resultViewsCount.
         /// </summary>
         private void SyncViews(int resultViewsCount)
         {
+            var startIndex = resultViewsCount - pendingViews.Count;
             for (var i = 0; i < pendingViews.Count; i++)
             {
-                Children.Add(pendingViews[i]);
-            }
-            // Children.Count shrinks on each removal, so the number removed is not simply Count
-            // minus resultViewsCount.
-            for (var i = resultViewsCount; i < Children.Count; i++)
-            {
-                Children.RemoveAt(0);
+                Children.Insert(startIndex + i, pendingViews[i]);
             }
         }
 
@@ -275,7 +269,10 @@ namespace Obdeno
             // as otherwise the layout may get broken for some unexpected time
             Device.BeginInvokeOnMainThread(() =>
             {
-                LayoutChildren(0);
+                if (CurrentProfile != null)
+                {
+                    LayoutChildren(0);
+                }
                 OnProfileChanged();
                 semaphore.Release();
             });
