@@ -164,7 +164,7 @@ namespace Obdeno
 
                 // Handler failures are logged and swallowed, so a bad link never propagates to the
                 // caller. On Android the handler body is posted to the main thread, so its
-                // exceptions are not caught here.
+                // exceptions are logged there instead.
                 try
                 {
                     foreach (var handler in _handlers)
@@ -235,7 +235,7 @@ namespace Obdeno
 
                 // On iOS the handler is awaited here. On other platforms it is posted to the main
                 // thread and not awaited, so HandleAction returns true before navigation finishes,
-                // and handler exceptions bypass the catch in Handle.
+                // and handler exceptions are logged in the posted body, not by Handle's catch.
                 if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.iOS)
                 {
                     await handlerFunc(arguments);
@@ -244,7 +244,14 @@ namespace Obdeno
                 {
                     Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                     {
-                        await handlerFunc(arguments);
+                        try
+                        {
+                            await handlerFunc(arguments);
+                        }
+                        catch (Exception ex)
+                        {
+                            Logging.LogError("Unable to handle deeplink message", ex);
+                        }
                     });
                 }
                 // Picks the first group whose capture starts with '?'. Only
@@ -1064,7 +1071,7 @@ namespace Obdeno
             var productCodesString = arguments.ElementAtOrDefault(0);
             // A link like "addtowishlist/A1,,B2" yields ["A1", "B2"]. A wishlist link with only
             // commas does nothing, not even a login prompt.
-            var convertedArray = productCodesString.Split(',');
+            var convertedArray = (productCodesString ?? string.Empty).Split(',');
             var productCodes = convertedArray.Where(p => !string.IsNullOrWhiteSpace(p)).ToList();
             if (productCodes.Any())
             {
