@@ -18,8 +18,7 @@ namespace Obdeno
 		{
 			get
 			{
-                // The command's can-execute state is only re-checked when something asks for it,
-                // because nothing here calls ChangeCanExecute.
+                // The command's can-execute state is re-checked when Cancel calls ChangeCanExecute.
                 return cancelCommand = cancelCommand ?? new Command(Cancel, CanCancel);
 			}
 		}
@@ -49,7 +48,10 @@ namespace Obdeno
             {
 				// The flag is set before the await, so a second tap during the dismissal is
 				// already blocked.
+				if (hasCanceled)
+					return;
 				hasCanceled = true;
+				(cancelCommand as Command)?.ChangeCanExecute();
                 await CancelAsync();
             }
             catch(Exception e)
