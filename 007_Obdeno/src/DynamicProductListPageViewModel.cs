@@ -119,18 +119,32 @@ namespace Obdeno
         {
             // The lock keeps the wishlist refresh from running while the product list is being
             // changed elsewhere.
-            await PerformProductsActionWithAsyncLock(async () =>
+            try
             {
-                await CheckViewModelsAgainstWishlist(Products);
-            });
+                await PerformProductsActionWithAsyncLock(async () =>
+                {
+                    await CheckViewModelsAgainstWishlist(Products);
+                });
+            }
+            catch (Exception exception)
+            {
+                App.HandleLocalizedException("UnableToLoadPageContent", exception);
+            }
         }
 
         private async void OnWishlistProductRemoved(object sender, WishlistItemDto item)
         {
-            await PerformProductsActionWithAsyncLock(async () =>
+            try
             {
-                await CheckViewModelsAgainstWishlist(Products);
-            });
+                await PerformProductsActionWithAsyncLock(async () =>
+                {
+                    await CheckViewModelsAgainstWishlist(Products);
+                });
+            }
+            catch (Exception exception)
+            {
+                App.HandleLocalizedException("UnableToLoadPageContent", exception);
+            }
         }
 
 		protected void ReloadProducts()
