@@ -34,6 +34,10 @@ namespace Obdeno
 
 		private async void ShowPDP()
 		{
+			if (!Items.Any(i => i.IsSelected))
+			{
+				return;
+			}
 			var sku = GetSelectedSku();
 			if (sku != null)
 			{
