@@ -38,8 +38,8 @@ namespace Obdeno
 
         protected override void LayoutChildren(double x, double y, double width, double height)
         {
-            // Cached bounds are reused until InvalidateLayout marks them stale.
-            if (!this.layoutInformation.IsValid)
+            // Cached bounds are reused until InvalidateLayout marks them stale or the width changes.
+            if (!this.layoutInformation.IsValid || this.layoutInformation.Contraint.Width != width)
                 CalculateLayout(x, y, width, height);
 
             for (int i = 0; i < this.Children.Count; i++)
