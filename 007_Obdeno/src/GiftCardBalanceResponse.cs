@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Runtime.Serialization;
 
 namespace Obdeno
@@ -15,7 +16,7 @@ namespace Obdeno
         public string Result { get; set; }
 
         /// <summary>
-        /// Parsed with the current culture; a null or unparsable Result gives 0, so "12.50" gives
+        /// Parsed with the invariant culture; a null or unparsable Result gives 0, so "12.50" gives
         /// 12.5 and "abc" gives 0.
         /// </summary>
         [IgnoreDataMember]
@@ -24,7 +25,7 @@ namespace Obdeno
             get
             {
                 float outFloat;
-                if (float.TryParse(Result, out outFloat))
+                if (float.TryParse(Result, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out outFloat))
                 {
                     return outFloat;
                 }
