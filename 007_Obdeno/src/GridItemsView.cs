@@ -155,8 +155,13 @@ namespace Obdeno
 			int currentColumn = Children.Count % ColumnDefinitions.Count;
 			int currentRow = Children.Count / ColumnDefinitions.Count;
 
-			// The views list only grows, so a view created for a position is reused by later fills
-			// at that position.
+			// Views past the last child are kept, so a view created for a position is reused by
+			// later fills at that position; an insertion before the end gets fresh views.
+			for (int i = 0; index < Children.Count && i < items.Count; ++i)
+			{
+				views.Insert(index, (View)Template.CreateContent());
+			}
+
 			for (int i = views.Count; i < index + items.Count; ++i)
 			{
 				View content = (View)Template.CreateContent();
@@ -184,15 +189,17 @@ namespace Obdeno
 			}
 
 
-			for (int i = Children.Count; i < index + items.Count; i++)
+			for (int i = index; i < index + items.Count; i++)
 			{
-				Children.Add(views[i]);
+				Children.Insert(i, views[i]);
 			}
 
-			for (int i = index + items.Count; i < Children.Count; i++)
+			for (int i = Children.Count - 1; i >= Source.Count; i--)
 			{
-				Children.RemoveAt(0);
+				Children.RemoveAt(i);
 			}
+
+			ReorderChildren();
 
 			LayoutRedrawingEnabled = true;
 
@@ -228,9 +235,9 @@ namespace Obdeno
 			int childrenCount = Children.Count + itemsCount;
 
 			bool maxColumnsReached = childrenCount >= MaxColumns;
-			// Until MaxColumns cells are in use, only as many columns as items are created, e.g. 2
-			// items with MaxColumns 4 give 2 columns.
-			columnsCount = maxColumnsReached ? MaxColumns : itemsCount;
+			// Until MaxColumns cells are in use, only as many columns as children are created, e.g. 2
+			// children with MaxColumns 4 give 2 columns.
+			columnsCount = maxColumnsReached ? MaxColumns : childrenCount;
 
 			var columnDefinitions = ColumnDefinitions;
 
@@ -355,6 +362,7 @@ namespace Obdeno
 		{
 			for (int i = 0, count = items.Count; i < count; ++i)
 			{
+				views.RemoveAt(index);
 				Children.RemoveAt(index++);
 			}
 
