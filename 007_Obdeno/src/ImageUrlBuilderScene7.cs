@@ -106,11 +106,12 @@ namespace Obdeno
                 formattedUrl = string.Format("{0}{1}{2}", url, separator, heightParameter);
 			}
 
-            // With no size given, crop and sharpen parameters are appended with "&" even if the
-            // URL has no "?".
-            var sizeAndCrop = enableCrop ? formattedUrl + "&crop=0,136,1684,2261" : formattedUrl;
+            // With no size given, crop and sharpen parameters start the query when the URL has
+            // no "?".
+            var querySeparator = formattedUrl.IndexOf("?", StringComparison.OrdinalIgnoreCase) < 0 ? "?" : "&";
+            var sizeAndCrop = enableCrop ? formattedUrl + querySeparator + "crop=0,136,1684,2261&" : formattedUrl + querySeparator;
 
-            return sizeAndCrop + "&op_sharpen=1&qlt=80,0";
+            return sizeAndCrop + "op_sharpen=1&qlt=80,0";
         }
 
         /// <summary>
