@@ -66,8 +66,8 @@ namespace Obdeno
 		}
 
 		/// <summary>
-		/// The views list only grows, so views made earlier are reused and only rebound. Only
-		/// positions index up to resultedViewsCount get a new BindingContext.
+		/// Views leave the list only with their removed items, so views made earlier are reused
+		/// and only rebound. Only positions index up to resultedViewsCount get a new BindingContext.
 		/// </summary>
 		void PrepareToDisplay (IList items, int index, int resultedViewsCount)
 		{
@@ -110,6 +110,7 @@ namespace Obdeno
 		{
 			foreach (var item in items) {
 				var convertedItem = (T)item;
+				views.RemoveAt (index);
 				this.Children.RemoveAt (index++);
 			}
 		}
@@ -119,6 +120,7 @@ namespace Obdeno
 			// Unhooks the old collection so its later changes no longer reach this view.
 			if (oldValue != null) {
 				oldValue.CollectionChanged -= SourceCollectionChanged;
+				this.Children.Clear ();
 			}
 			if (newValue != null) {
 				this.InsertChildren (0, newValue);
@@ -139,7 +141,7 @@ namespace Obdeno
 		{
 			switch (e.Action) {
 			case NotifyCollectionChangedAction.Add:
-				InsertChildren (e.NewStartingIndex, e.NewItems);
+				InsertChildren (e.NewStartingIndex, ItemsFrom (e.NewStartingIndex, e.NewItems));
 				break;
 			case NotifyCollectionChangedAction.Remove:
 				RemoveChildren (e.OldStartingIndex, e.OldItems);
@@ -147,12 +149,21 @@ namespace Obdeno
 			case NotifyCollectionChangedAction.Move:
 				break;
 			case NotifyCollectionChangedAction.Replace:
-				InsertChildren (e.NewStartingIndex, e.NewItems);
+				InsertChildren (e.NewStartingIndex, ItemsFrom (e.NewStartingIndex, e.NewItems));
 				break;
 			case NotifyCollectionChangedAction.Reset:
 				this.Children.Clear ();
 				break;
 			}
+		}
+
+		private IList ItemsFrom (int index, IList items)
+		{
+			if (index < 0 || Source == null || index > Source.Count) {
+				return items;
+			}
+			var all = new List<T> (Source);
+			return all.GetRange (index, all.Count - index);
 		}
 
 	}
