@@ -82,7 +82,7 @@ namespace Obdeno
                 // Moving by the full height takes the card clear of its own bounds: a 400-high
                 // card ends at TranslationY 400 when going Down, or -400 when going Up.
                 double newY = direction == AnimationDirection.Down ? Height : -Height;
-                await this.TranslateTo(X, newY, easing: Easing.CubicInOut);
+                await this.TranslateTo(TranslationX, newY, easing: Easing.CubicInOut);
                 // Sent after the slide has finished, so listeners act once the card is already off
                 // screen.
                 MessagingCenter.Send(Application.Current, "JUSTFORYOU_ITEM_DISMISSED");
