@@ -97,7 +97,16 @@ namespace Obdeno
     {
       await _semaphore.WaitAsync();
 
-      var user = await AppContainer.Resolve<UserManager>().GetUser();
+      User user;
+      try
+      {
+        user = await AppContainer.Resolve<UserManager>().GetUser();
+      }
+      catch
+      {
+        _semaphore.Release();
+        throw;
+      }
       if (user == null)
       {
         Logging.Log("could not authenticate user for GetCachedLoyaltyData");
@@ -188,13 +197,13 @@ namespace Obdeno
       try
       {
         var tries = 1;
-        // Up to 99 attempts about one second apart; Thread.Sleep blocks the current thread between
-        // attempts.
+        // Up to 99 attempts about one second apart; the wait between attempts does not block the
+        // current thread.
         while (_loyaltyUser?.Loyalty == null && tries < 100)
         {
           await GetLoyaltyUser();
           tries++;
-          System.Threading.Thread.Sleep(1000);
+          await Task.Delay(1000);
         }
 
         if (_loyaltyUser?.Loyalty == null)
@@ -269,8 +278,12 @@ namespace Obdeno
           _loyaltyUser.Reward = GetRewardsItems(_loyaltyUser.Loyalty).FirstOrDefault();
 
         if (_loyaltyUser.Customer == null) {
-          var customer = await LoyaltyApi.RetrieveCustomerFromEmail(user.Email);
-          _loyaltyUser.Customer = customer?.Customer;
+          try {
+            var customer = await LoyaltyApi.RetrieveCustomerFromEmail(user.Email);
+            _loyaltyUser.Customer = customer?.Customer;
+          } catch (Exception ex) {
+            Logging.LogError("Error getting Loyalty customer", ex);
+          }
         }
       }
 
