@@ -164,7 +164,17 @@ namespace Obdeno
             this._loyalty.StatusChanged += this.OnStatusChanged;
 
             // When a new offer is retrieved, refresh offers tiles
-            this.OffersMgr.CouponsUpdated += async (s, e) => { await this.LoadOffersTiles(); };
+            this.OffersMgr.CouponsUpdated += async (s, e) =>
+            {
+                try
+                {
+                    await this.LoadOffersTiles();
+                }
+                catch (Exception ex)
+                {
+                    App.HandleException(Localized["UnableToLoadPageContent"], ex);
+                }
+            };
         }
 
         /// <summary>
