@@ -22,11 +22,12 @@ namespace Obdeno
         private const float OPACITY_MAX             = 1f;
 
         /// <summary>
-        /// All three fields are reset on every Show call.
+        /// All four fields are reset on every Show call.
         /// </summary>
         private TaskCompletionSource<bool> taskCompletionSource;
         private SemaphoreSlim taskSemaphore;
         private bool taskCanceled;
+        private bool modalDismissed;
 
         /************************************************************
         * Constructors
@@ -63,6 +64,7 @@ namespace Obdeno
             taskCompletionSource = new TaskCompletionSource<bool>();
             taskSemaphore        = new SemaphoreSlim(1);
             taskCanceled         = false;
+            modalDismissed       = false;
 
             try
             {
@@ -163,8 +165,19 @@ namespace Obdeno
 
                 // If an exception has been thrown -
                 // the modal dismissal must also be dismissed.
-                if(!(await CheckCanceled()))
-                    await App.CurrentApp.PopModalAsync(false);
+                await taskSemaphore.WaitAsync();
+                try
+                {
+                    if (!taskCanceled && !modalDismissed)
+                    {
+                        modalDismissed = true;
+                        await App.CurrentApp.PopModalAsync(false);
+                    }
+                }
+                finally
+                {
+                    taskSemaphore.Release();
+                }
                 
                 // Check the exception again, see line above.
                 if (!taskCompletionSource.Task.IsFaulted)
@@ -206,6 +219,9 @@ namespace Obdeno
             {
                 // The flag is set and the pop is done under the lock, so CheckCanceled waits until
                 // this pop completes.
+                if (modalDismissed)
+                    return;
+                modalDismissed = true;
                 taskCanceled = true;
                 await App.CurrentApp.PopModalAsync(false);
             }
