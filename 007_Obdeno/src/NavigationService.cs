@@ -91,6 +91,7 @@ namespace Obdeno
         public async Task ShowLoyaltyPage(LoyaltyMainPageViewModel.LoyaltyTabType tab)
         {
             await PageFlowManager.TabbedPage.SelectTab(TabType.Loyalty, false);
+            await App.CurrentApp.PopToRootAsync(TabType.Loyalty);
             (await PageFlowManager.TabbedPage.CurrentPage.GetCurrentPageAsync() as LoyaltyMainPage).ViewModel.ChangeTab(tab);
         }
     }
