@@ -16,6 +16,8 @@ namespace Obdeno
         public static BindableProperty FormattedTextProperty = BindableProperty.Create(nameof(FormattedText), typeof(FormattedString), typeof(ObdenoCheckBox), null, BindingMode.OneWay);
         public static BindableProperty CaptionCommandProperty = BindableProperty.Create(nameof(CaptionCommand), typeof(ICommand), typeof(ObdenoCheckBox), null, BindingMode.OneWay);
 
+        private TapGestureRecognizer _captionTap;
+
         public ObdenoCheckBox()
         {
             InitializeComponent();
@@ -83,7 +85,12 @@ namespace Obdeno
 
             if (propertyName == CommandProperty.PropertyName)
             {
-                _checkBox.Command = Command;
+                _checkBox.Command = new Command(() =>
+                {
+                    ToggleCheckedState();
+                    if (Command != null && Command.CanExecute(null))
+                        Command.Execute(null);
+                });
                 return;
             }
 
@@ -95,7 +102,10 @@ namespace Obdeno
 
             if (propertyName == CaptionCommandProperty.PropertyName)
             {
-                _captionLabel.GestureRecognizers.Add(new TapGestureRecognizer { Command = CaptionCommand });
+                if (_captionTap != null)
+                    _captionLabel.GestureRecognizers.Remove(_captionTap);
+                _captionTap = new TapGestureRecognizer { Command = CaptionCommand };
+                _captionLabel.GestureRecognizers.Add(_captionTap);
             }
         }
 
