@@ -140,6 +140,8 @@ namespace Obdeno
           await InjectROCoupons();
         else
           await InjectSignupCoupons();
+      } catch (Exception ex) {
+        AppContainer.Resolve<ILogging>().LogError("Error injecting coupons", ex);
       } finally {
         LoyaltyMgr.JoinLoyaltyProgramFinished -= OnLoyaltyDataRetrieved;
       }
