@@ -179,9 +179,17 @@ namespace Obdeno
         {
             IsBusy = true;
             // The email is fetched once and cached for later reloads by this instance.
-            if (string.IsNullOrEmpty(authenticatedEmail))
+            try
             {
-                authenticatedEmail = await AppContainer.Resolve<UserManager>().GetAuthenticatedUserEmail();
+                if (string.IsNullOrEmpty(authenticatedEmail))
+                {
+                    authenticatedEmail = await AppContainer.Resolve<UserManager>().GetAuthenticatedUserEmail();
+                }
+            }
+            catch (Exception exception)
+            {
+                HandleLoadOrdersException(exception);
+                return;
             }
             OrderManager.GetOrders(authenticatedEmail).Subscribe(delegate (IEnumerable<Order> orders)
             {
