@@ -78,7 +78,15 @@ namespace Obdeno
             // The email is looked up only once and reused by later calls to Load.
             if (string.IsNullOrEmpty(authenticatedEmail))
             {
-                authenticatedEmail = await AppContainer.Resolve<UserManager>().GetAuthenticatedUserEmail();
+                try
+                {
+                    authenticatedEmail = await AppContainer.Resolve<UserManager>().GetAuthenticatedUserEmail();
+                }
+                catch (Exception exception)
+                {
+                    HandleLoadOrdersException(exception);
+                    return;
+                }
             }
 
             // Results and errors arrive through the subscription callbacks, so Load returns before
