@@ -24,6 +24,7 @@ namespace Obdeno
 
         public void SetOrders(IEnumerable<Order> orders)
         {
+            this.orderEnumerator = null;
             if (orders != null)
             {
                 // OrderByDescending is lazy, so the Count below and the enumerator each run the
