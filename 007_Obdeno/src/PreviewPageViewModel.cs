@@ -258,6 +258,7 @@ namespace Obdeno
             var first = HeroImageItems.FirstOrDefault();
             if (first != null)
             {
+                HeroImageIndex = 0;
                 SelectedItem = first;
             }
         }
