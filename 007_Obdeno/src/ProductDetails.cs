@@ -53,7 +53,7 @@ namespace Obdeno
                 Name == other.Name &&
                 Description == other.Description &&
                 this.BaseImageUrl == other.BaseImageUrl &&
-                Skus.AllSkusMatch(other.Skus.ToList()) &&
+                (Skus == null ? other.Skus == null : other.Skus != null && Skus.AllSkusMatch(other.Skus.ToList())) &&
                 AllEnsemblesMatch(other.Ensembles);
         }
 
