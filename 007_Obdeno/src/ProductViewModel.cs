@@ -73,6 +73,9 @@ namespace Obdeno
         /// </summary>
         private async void AddToWishlist()
         {
+            if (_defaultSku == null)
+                return;
+
             bool isInWishlist;
             if (IsInWishlist)
                 isInWishlist = !(await WishlistMgr.RemoveSkuFromWishlist(_defaultSku.Id, true));
@@ -102,7 +105,9 @@ namespace Obdeno
         private IEnumerable<SizeItemViewModel> BuildSizeItems()
         {
             var sizeItems = _product.Product.Skus.GetAvailableSizes(Color).ToList();
-            sizeItems.FirstOrDefault(s => s.IsEnabled).IsSelected = true;
+            var firstEnabled = sizeItems.FirstOrDefault(s => s.IsEnabled);
+            if (firstEnabled != null)
+                firstEnabled.IsSelected = true;
             return sizeItems;
         }
     }
