@@ -148,7 +148,14 @@ namespace Obdeno
 			ItemsProvider.ItemsReloaded += OnItemsReloaded;
 			ItemsProvider.ItemsDisposed += OnItemsRemoved;
 
-			await LoadItems(0);
+			try
+			{
+				await LoadItems(0);
+			}
+			catch (Exception ex)
+			{
+				App.HandleLocalizedException("UnableToLoadPageContent", ex);
+			}
 		}
 
 		private void OnLayoutProfileChanging()
@@ -228,6 +235,7 @@ namespace Obdeno
 			}
 			catch (Exception ex)
 			{
+				isLoadOnScrollEnabled = true;
 				App.HandleLocalizedException("UnableToLoadPageContent", ex);
 			}
 		}
@@ -251,7 +259,14 @@ namespace Obdeno
 
 			if (scrollDelta <= 0)
 			{
-				await LoadItems(currentPageNumber);
+				try
+				{
+					await LoadItems(currentPageNumber);
+				}
+				catch (Exception ex)
+				{
+					AppContainer.Resolve<ILogging>().LogError("Exception loading next page of items", ex);
+				}
 			}
 		}
 
@@ -265,7 +280,15 @@ namespace Obdeno
 			IsLoading = true;
 
 			grid.ItemsLoaded += OnGridItemsLoaded;
-			await ItemsProvider.Load(PageSize, pageNumber);
+			try
+			{
+				await ItemsProvider.Load(PageSize, pageNumber);
+			}
+			catch
+			{
+				OnItemsLoadFinished();
+				throw;
+			}
 		}
 
 		private async void AddToWishlist(ProductListItemViewModel viewModel)
