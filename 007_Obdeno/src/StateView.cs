@@ -25,8 +25,9 @@ namespace Obdeno
                     // Group names match exactly, case included. The view itself is skipped so it
                     // stays checked.
                     foreach (var view in GroupedViews
-                                            .Where(x => x.Key == stateView.CheckGroup && x.Value != stateView)
-                                            .Select(x => x.Value))
+                                            .Where(x => x.Key == stateView.CheckGroup)
+                                            .Select(x => TargetOf(x.Value))
+                                            .Where(x => x != null && x != stateView))
                     {
                         view.IsChecked = false;
                     }
@@ -45,13 +46,20 @@ namespace Obdeno
 
             // The old entry is removed before the new one is added, so a view belongs to at most
             // one group. A blank or whitespace name only removes it.
-            GroupedViews.RemoveAll(x => x.Key == (string)oldValue && x.Value == stateView);
+            GroupedViews.RemoveAll(x => TargetOf(x.Value) == null ||
+                                        (x.Key == (string)oldValue && TargetOf(x.Value) == stateView));
             // The Any check keeps a view from being listed twice under the same group.
             if (!string.IsNullOrWhiteSpace(checkGroup) &&
-                !GroupedViews.Any(x => x.Key == checkGroup && x.Value == stateView))
+                !GroupedViews.Any(x => x.Key == checkGroup && TargetOf(x.Value) == stateView))
             {
-                GroupedViews.Add(new KeyValuePair<string, StateView>(checkGroup, stateView));
+                GroupedViews.Add(new KeyValuePair<string, WeakReference<StateView>>(checkGroup, new WeakReference<StateView>(stateView)));
             }
+        }
+
+        private static StateView TargetOf(WeakReference<StateView> reference)
+        {
+            StateView view;
+            return reference.TryGetTarget(out view) ? view : null;
         }
 
         public event EventHandler Tapped;
@@ -159,10 +167,10 @@ namespace Obdeno
         }
 
         /// <summary>
-        /// Static and shared by every StateView. An entry leaves only when that view's CheckGroup
-        /// changes.
+        /// Static and shared by every StateView. Views are held weakly. An entry leaves when that
+        /// view's CheckGroup changes or once the view has been collected.
         /// </summary>
-        private static List<KeyValuePair<string, StateView>> GroupedViews = new List<KeyValuePair<string, StateView>>();
+        private static List<KeyValuePair<string, WeakReference<StateView>>> GroupedViews = new List<KeyValuePair<string, WeakReference<StateView>>>();
 
         private void SetChildrenChecked()
         {
