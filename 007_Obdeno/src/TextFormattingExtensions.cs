@@ -22,11 +22,11 @@ namespace Obdeno
 		/// <summary>
 		/// Every attached property here follows one pattern. The generic CreateAttached takes the
 		/// XAML name from the getter without "Get", so getters must keep that prefix. The default
-		/// mode, OneWayToSource, makes a binding without an explicit Mode copy the view's value
-		/// into the source instead of the reverse. Kerning defaults to 1, not 0.
+		/// mode, OneWay, makes a binding without an explicit Mode copy the source value into the
+		/// view. Kerning defaults to 1, not 0.
 		/// </summary>
 		public static readonly BindableProperty KerningProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, float>(bindable => GetKerning(bindable), 1, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, float>(bindable => GetKerning(bindable), 1, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Kerning of a Label.
@@ -40,7 +40,7 @@ namespace Obdeno
 		#region Line Spacing Property
 
 		public static readonly BindableProperty LineSpacingProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, double>(bindable => GetLineSpacing(bindable), 0.0, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, double>(bindable => GetLineSpacing(bindable), 0.0, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Line Spacing of a Label.
@@ -57,7 +57,7 @@ namespace Obdeno
 		/// Views that never set it read InputType.NoCaps.
 		/// </summary>
 		public static readonly BindableProperty InputTypeProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, InputType>(bindable => GetInputType(bindable), InputType.NoCaps, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, InputType>(bindable => GetInputType(bindable), InputType.NoCaps, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Text Caps of an Editor, Entry or PickerEntry.
@@ -75,7 +75,7 @@ namespace Obdeno
 		/// A null default means no symbols are set; see GetSuperscriptSymbolsSet.
 		/// </summary>
 		public static readonly BindableProperty AutoSuperscriptSymbolsProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, string>(bindable => GetAutoSuperscriptSymbols(bindable), null, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, string>(bindable => GetAutoSuperscriptSymbols(bindable), null, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Superscript Symbols of a Label.
@@ -114,7 +114,7 @@ namespace Obdeno
 		#region Clear Button Property
 
 		public static readonly BindableProperty HasClearButtonProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetHasClearButton(bindable), false, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetHasClearButton(bindable), false, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the HasClearButton of an InputView.
@@ -131,7 +131,7 @@ namespace Obdeno
 		/// A null default means no family was set, and readers get null, not an empty string.
 		/// </summary>
 		public static readonly BindableProperty FontFamilyProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, string>(bindable => GetFontFamily(bindable), null, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, string>(bindable => GetFontFamily(bindable), null, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Font Family of a Label.
@@ -148,7 +148,7 @@ namespace Obdeno
 		/// Unset views read Font.Default.FontSize, not 0.
 		/// </summary>
 		public static readonly BindableProperty FontSizeProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, double>(bindable => GetFontSize(bindable), Font.Default.FontSize, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, double>(bindable => GetFontSize(bindable), Font.Default.FontSize, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Font Size of a Label.
@@ -162,7 +162,7 @@ namespace Obdeno
 		#region Placeholder Color Property
 
 		public static readonly BindableProperty PlaceholderColorProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, Color>(bindable => GetPlaceholderColor(bindable), default(Color), BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, Color>(bindable => GetPlaceholderColor(bindable), default(Color), BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Placeholder Color of an Editor, Entry or PickerEntry.
@@ -176,7 +176,7 @@ namespace Obdeno
 		#region TextColor Property
 
 		public static readonly BindableProperty TextColorProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, Color>(bindable => GetTextColor(bindable), default(Color), BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, Color>(bindable => GetTextColor(bindable), default(Color), BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the TextColor of a Label.
@@ -190,7 +190,7 @@ namespace Obdeno
 		#region Max Lines Property
 
 		public static readonly BindableProperty MaxLinesProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, int>(bindable => GetMaxLines(bindable), 0, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, int>(bindable => GetMaxLines(bindable), 0, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Max Lines of a Label.
@@ -204,7 +204,7 @@ namespace Obdeno
 		#region Text Alignment Property
 
 		public static readonly BindableProperty HorizontalTextAlignmentProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, TextAlignment>(bindable => GetHorizontalTextAlignment(bindable), TextAlignment.Start, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, TextAlignment>(bindable => GetHorizontalTextAlignment(bindable), TextAlignment.Start, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Horizontal Text Alignment of an Editor, Entry or PickerEntry.
@@ -222,7 +222,7 @@ namespace Obdeno
 		/// reads them as off until set.
 		/// </summary>
 		public static readonly BindableProperty PlaceholderUpperCaseProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetPlaceholderUpperCase(bindable), false, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetPlaceholderUpperCase(bindable), false, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Placeholder Uppercase Boolean of an PickerEntry.
@@ -236,7 +236,7 @@ namespace Obdeno
 		#region Strikethrough Property
 
 		public static readonly BindableProperty StrikethroughProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetStrikethrough(bindable), false, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetStrikethrough(bindable), false, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Strikethrough boolean of a Label.
@@ -250,7 +250,7 @@ namespace Obdeno
 		#region Underlined Property
 
 		public static readonly BindableProperty UnderlinedProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetUnderlined(bindable), false, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, bool>(bindable => GetUnderlined(bindable), false, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Underlined boolean of a Label.
