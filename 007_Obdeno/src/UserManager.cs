@@ -247,14 +247,14 @@ namespace Obdeno
 		{
 			var response = await AppContainer.Resolve<IAuthApi> ().LogIn (email, password);
 			// A login reply may carry a message with "Shifting period" and a number after the
-			// first colon. Half of that number is cached as the refresh interval, e.g. ":600"
-			// stores 300.
+			// first colon. Half of that number, in minutes, is cached as the refresh interval,
+			// e.g. ":600" stores 5.
 			var shiftError = response.Messages?.FirstOrDefault (m => m.Contains ("Shifting period"));
 			if (!string.IsNullOrEmpty (shiftError)) {
 				var messageParts = shiftError.Split (':');
 				if (messageParts.Count () > 1 && int.TryParse (messageParts [1], out var seconds)) {
 					// GetExpireTime reads this value as minutes.
-					await LocalCache.InsertObject (SHIFT_TIME_KEY, seconds / 2);
+					await LocalCache.InsertObject (SHIFT_TIME_KEY, seconds / 2 / 60);
 				}
 			}
 			return response.Value;

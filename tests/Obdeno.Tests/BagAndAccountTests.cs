@@ -278,7 +278,7 @@ namespace Obdeno.Tests
 
         /// <summary>
         /// The stored password logs on again once the token is older than the refresh time: half
-        /// the number of a "Shifting period:NNN" log-on message, read as minutes, unless it is
+        /// the seconds of a "Shifting period:NNN" log-on message, in whole minutes, unless that is
         /// zero; else the configuration's token_refresh_min (30 here). A password the server no
         /// longer accepts signs the user out with the server's message.
         /// </summary>
@@ -299,17 +299,17 @@ namespace Obdeno.Tests
                 Server.Accounts[Jane]["ShiftingPeriod"] = 600;
             }
 
-            // This log-on caches 300: the next ones wait 300 minutes.
+            // This log-on caches 5 (600 s halved, in minutes): the next ones wait 5 minutes.
             var shifted = (await AuthenticatedUserAfter(minutes: 31)).Token;
-            Assert.Equal(shifted, (await AuthenticatedUserAfter(minutes: 31)).Token);
-            Assert.NotEqual(shifted, (await AuthenticatedUserAfter(minutes: 301)).Token);
+            Assert.Equal(shifted, (await AuthenticatedUserAfter(minutes: 4)).Token);
+            Assert.NotEqual(shifted, (await AuthenticatedUserAfter(minutes: 6)).Token);
 
             lock (Server.Sync)
             {
                 Server.Accounts[Jane]["ShiftingPeriod"] = 1;
             }
             // This one caches 0, which falls back to token_refresh_min.
-            var unshifted = (await AuthenticatedUserAfter(minutes: 301)).Token;
+            var unshifted = (await AuthenticatedUserAfter(minutes: 6)).Token;
             Assert.NotEqual(unshifted, (await AuthenticatedUserAfter(minutes: 31)).Token);
 
             lock (Server.Sync)
