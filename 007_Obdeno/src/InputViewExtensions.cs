@@ -13,7 +13,7 @@ namespace Obdeno
 		/// prefix, so renaming GetReturnKeyType renames the XAML attribute.
 		/// </summary>
 		public static readonly BindableProperty ReturnKeyTypeProperty =
-			BindableProperty.CreateAttached<TextFormattingExtensions, KeyboardReturnKeyType>(bindable => GetReturnKeyType(bindable), KeyboardReturnKeyType.Default, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<TextFormattingExtensions, KeyboardReturnKeyType>(bindable => GetReturnKeyType(bindable), KeyboardReturnKeyType.Default, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the Return Key Type of an InputView.

@@ -29,7 +29,7 @@ namespace Obdeno
 		/// transparent.
 		/// </summary>
 		public static readonly BindableProperty GradientStartColorProperty =
-			BindableProperty.CreateAttached<StackLayout, Color>(bindable => GetGradientStartColor(bindable), Color.Transparent, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<StackLayout, Color>(bindable => GetGradientStartColor(bindable), Color.Transparent, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the GradientStartColor of a View.
@@ -43,7 +43,7 @@ namespace Obdeno
 		#region GradientEndColor Property
 
 		public static readonly BindableProperty GradientEndColorProperty =
-			BindableProperty.CreateAttached<StackLayout, Color>(bindable => GetGradientEndColor(bindable), Color.Transparent, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<StackLayout, Color>(bindable => GetGradientEndColor(bindable), Color.Transparent, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the GradientEndColor of a View.
@@ -60,7 +60,7 @@ namespace Obdeno
 		/// Off unless set to true.
 		/// </summary>
 		public static readonly BindableProperty HasShadowProperty =
-			BindableProperty.CreateAttached<View, bool>(bindable => GetHasShadow(bindable), false, BindingMode.OneWayToSource);
+			BindableProperty.CreateAttached<View, bool>(bindable => GetHasShadow(bindable), false, BindingMode.OneWay);
 
 		/// <summary>
 		/// Gets the HasShadow of a View.
