@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -638,7 +639,7 @@ namespace Obdeno
 
                 float amount;
                 // If the configured amount cannot be parsed, the threshold falls back to 500.
-                this.NextLevelAmount = float.TryParse(nextLevel.Amount, out amount) ? amount : 500f;
+                this.NextLevelAmount = float.TryParse(nextLevel.Amount, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out amount) ? amount : 500f;
 
                 var remainingAmount = this.NextLevelAmount - currentAmount;
 
