@@ -257,6 +257,33 @@ namespace Obdeno.Tests
         }
 
         /// <summary>
+        /// On sign-in a guest's pickup line beyond the store's stock is cut to that stock, on the
+        /// phone and on the server, and the delivery line of the same SKU keeps its quantity.
+        /// </summary>
+        [Fact]
+        public async Task SignInCutsAPickupLineToTheStoresStockAndLeavesTheDeliveryLine()
+        {
+            await TestApp.AtHome();
+            // Jane's account holds one dress (XS) for pickup at Fifth Avenue, which has two in stock.
+            ResetJane(new JsonObject { ["SkuId"] = 200101, ["Qty"] = 1, ["StoreId"] = "1042", ["IsGift"] = false });
+            var bagManager = TestApp.Resolve<BagManager>();
+            BagItem Dress(int quantity, string storeId) => new BagItem
+            {
+                ProductCode = "W2001", SkuCodeId = 200101, SkuCode = "W2001-FBL-XS", Quantity = quantity,
+                StoreId = storeId, StorePostalCode = storeId == null ? null : "10110"
+            };
+            await TestApp.Do(() => bagManager.AddToBag(Dress(1, null)));
+            await TestApp.Do(() => bagManager.AddToBag(Dress(4, "1042")));
+
+            await SignIn(Jane, JanePassword);
+
+            var expected = new[] { (200101, (string)null, 1), (200101, "1042", 2) };
+            var bag = (MyBagPage)await OpenTab(TabType.MyBag);
+            Assert.Equal(expected, bag.ViewModel.Items.Select(i => (i.BagItem.SkuCodeId, i.BagItem.StoreId, i.Quantity)).OrderBy(l => l.StoreId));
+            Assert.Equal(expected, JaneBag().Select(l => ((int)l["SkuId"], (string)l["StoreId"], (int)l["Qty"])).OrderBy(l => l.Item2));
+        }
+
+        /// <summary>
         /// A bag line's edits reach the account's bag: a new quantity through the bag push, the
         /// gift option through its own request. (Nothing in the app's pages calls EditBagItem.)
         /// </summary>
