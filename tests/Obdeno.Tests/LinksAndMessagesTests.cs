@@ -38,6 +38,8 @@ namespace Obdeno.Tests
             var product = Assert.IsType<ProductPage>(await Open("selratra-app://shop/product/W1001"));
             Assert.Contains("Ribbed Tank Top", Launcher.Texts(product));
             Assert.IsType<MyBagPage>(await Open("selratra-app://mybag"));
+            // A wishlist link that names no product does nothing, and the app keeps running.
+            Assert.IsType<MyBagPage>(await Open("selratra-app://addtowishlist/"));
         }
 
         [Fact]
