@@ -155,6 +155,28 @@ namespace Obdeno.Tests
             Assert.Contains("6006490000000001", texts);
         }
 
+        /// <summary>
+        /// In Canada in French, where a comma marks the decimals, the balance the server sends as
+        /// "50.00" is still 50.
+        /// </summary>
+        [Fact]
+        public async Task GiftCardBalanceReadsTheSameInFrenchCanada()
+        {
+            await TestApp.AtHome();
+            var more = (MorePage)await TapTab(TabType.Profile);
+            await TestApp.Tap(more.ViewModel.ItemTappedCommand, MoreItem(more, StaticConfigurationManager.MORE_ITEM_ID_CHANGE_REGION));
+            var country = (SelectCountryPage)await TapAlertButton(); // Continue
+            var language = (SelectLanguagePage)await TestApp.Tap(country.ViewModel.SelectRegionCommand, TestApp.Read(() => country.ViewModel.Regions.Single(r => r.Name == "CA")));
+            await TestApp.Tap(language.ViewModel.SelectLanguageCommand, TestApp.Read(() => language.ViewModel.Languages.Single(l => l.Id == "fr")));
+            await TestApp.Tap(more.ViewModel.ItemTappedCommand, MoreItem(more, StaticConfigurationManager.MORE_ITEM_ID_GIFT_CARDS));
+            var cards = (GiftCardsPage)await SignIn();
+
+            await AddGiftCard(cards, "6006491234567890", "12345678");
+
+            Assert.Contains("Gift card added. Balance: CA$50,00", AlertTexts());
+            Assert.Equal(50f, (await Launcher.RunOnUiThread(() => GiftCardManager.GetGiftCards())).Single().Balance);
+        }
+
         [Fact]
         public async Task GiftCardWithAWrongPinShowsTheAppsError()
         {
@@ -285,9 +307,11 @@ namespace Obdeno.Tests
         {
             await TestApp.AtHome();
             var more = (MorePage)await TapTab(TabType.Profile);
-            await TestApp.Tap(more.ViewModel.ItemTappedCommand, TestApp.Read(() => more.ViewModel.Items.Single(i => i.Id == itemId)));
+            await TestApp.Tap(more.ViewModel.ItemTappedCommand, MoreItem(more, itemId));
             return await SignIn();
         }
+
+        static MoreItem MoreItem(MorePage more, string id) => TestApp.Read(() => more.ViewModel.Items.Single(i => i.Id == id));
 
         /// <summary>Answers the sign-in dialog: log in, her email, her password.</summary>
         static async Task<PageBase> SignIn()
