@@ -74,6 +74,22 @@ namespace Obdeno.Tests
             Assert.Null(TestApp.Read(() => promo.ViewModel.Barcode));
         }
 
+        /// <summary>
+        /// A loyalty link opened while an offer is open on the Loyalty tab closes the offer and
+        /// shows the loyalty page.
+        /// </summary>
+        [Fact]
+        public async Task LoyaltyLinkOverAnOpenOfferGoesBackToTheLoyaltyPage()
+        {
+            var page = (LoyaltyMainPage)await SignInOnLoyaltyTab();
+            var overview = Overview(page);
+            await TapTile(page, TestApp.Read(() => overview.OffersTiles.Single(t => t.Offer.Id == "C-10OFF")));
+
+            Launcher.OpenLink("selratra-app://loyalty/bonuses");
+
+            Assert.Same(page, await Launcher.WaitUntilSettled());
+        }
+
         [Fact]
         public async Task LoyaltyChallengeOpensItsPageForHer()
         {
