@@ -257,6 +257,33 @@ namespace Obdeno.Tests
         }
 
         /// <summary>
+        /// On sign-in a guest's pickup line beyond the store's stock is cut to that stock, on the
+        /// phone and on the server, and the delivery line of the same SKU keeps its quantity.
+        /// </summary>
+        [Fact]
+        public async Task SignInCutsAPickupLineToTheStoresStockAndLeavesTheDeliveryLine()
+        {
+            await TestApp.AtHome();
+            // Jane's account holds one dress (XS) for pickup at Fifth Avenue, which has two in stock.
+            ResetJane(new JsonObject { ["SkuId"] = 200101, ["Qty"] = 1, ["StoreId"] = "1042", ["IsGift"] = false });
+            var bagManager = TestApp.Resolve<BagManager>();
+            BagItem Dress(int quantity, string storeId) => new BagItem
+            {
+                ProductCode = "W2001", SkuCodeId = 200101, SkuCode = "W2001-FBL-XS", Quantity = quantity,
+                StoreId = storeId, StorePostalCode = storeId == null ? null : "10110"
+            };
+            await TestApp.Do(() => bagManager.AddToBag(Dress(1, null)));
+            await TestApp.Do(() => bagManager.AddToBag(Dress(4, "1042")));
+
+            await SignIn(Jane, JanePassword);
+
+            var expected = new[] { (200101, (string)null, 1), (200101, "1042", 2) };
+            var bag = (MyBagPage)await OpenTab(TabType.MyBag);
+            Assert.Equal(expected, bag.ViewModel.Items.Select(i => (i.BagItem.SkuCodeId, i.BagItem.StoreId, i.Quantity)).OrderBy(l => l.StoreId));
+            Assert.Equal(expected, JaneBag().Select(l => ((int)l["SkuId"], (string)l["StoreId"], (int)l["Qty"])).OrderBy(l => l.Item2));
+        }
+
+        /// <summary>
         /// A bag line's edits reach the account's bag: a new quantity through the bag push, the
         /// gift option through its own request. (Nothing in the app's pages calls EditBagItem.)
         /// </summary>
@@ -278,7 +305,7 @@ namespace Obdeno.Tests
 
         /// <summary>
         /// The stored password logs on again once the token is older than the refresh time: half
-        /// the number of a "Shifting period:NNN" log-on message, read as minutes, unless it is
+        /// the seconds of a "Shifting period:NNN" log-on message, in whole minutes, unless that is
         /// zero; else the configuration's token_refresh_min (30 here). A password the server no
         /// longer accepts signs the user out with the server's message.
         /// </summary>
@@ -299,17 +326,17 @@ namespace Obdeno.Tests
                 Server.Accounts[Jane]["ShiftingPeriod"] = 600;
             }
 
-            // This log-on caches 300: the next ones wait 300 minutes.
+            // This log-on caches 5 (600 s halved, in minutes): the next ones wait 5 minutes.
             var shifted = (await AuthenticatedUserAfter(minutes: 31)).Token;
-            Assert.Equal(shifted, (await AuthenticatedUserAfter(minutes: 31)).Token);
-            Assert.NotEqual(shifted, (await AuthenticatedUserAfter(minutes: 301)).Token);
+            Assert.Equal(shifted, (await AuthenticatedUserAfter(minutes: 4)).Token);
+            Assert.NotEqual(shifted, (await AuthenticatedUserAfter(minutes: 6)).Token);
 
             lock (Server.Sync)
             {
                 Server.Accounts[Jane]["ShiftingPeriod"] = 1;
             }
             // This one caches 0, which falls back to token_refresh_min.
-            var unshifted = (await AuthenticatedUserAfter(minutes: 301)).Token;
+            var unshifted = (await AuthenticatedUserAfter(minutes: 6)).Token;
             Assert.NotEqual(unshifted, (await AuthenticatedUserAfter(minutes: 31)).Token);
 
             lock (Server.Sync)
