@@ -8,7 +8,7 @@ namespace IO.Branch.Referral
     /// <summary>
     /// The class-level part of AndroidNativeBranch, the C# name of the SDK's io.branch.referral.Branch:
     /// its registration, member table, wrapping constructor, the instance getter and the handler
-    /// delegate cache of the members bound in AndroidNativeBranch.cs and AndroidNativeBranch.2.cs.
+    /// delegate cache of the members bound in AndroidNativeBranch.cs and AndroidNativeBranch.SettingsAndEvents.cs.
     /// </summary>
     [Register("io/branch/referral/Branch", DoNotGenerateAcw = true)]
     public partial class AndroidNativeBranch
