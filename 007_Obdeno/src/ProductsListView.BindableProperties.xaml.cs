@@ -9,7 +9,7 @@ namespace Obdeno
 		/// Default page size is 12 items; the property is TwoWay, so a value set inside the control
 		/// can flow back to the bound source.
 		/// </summary>
-		public static readonly BindableProperty PageSizeProperty = BindableProperty.Create(nameof(PageSize), typeof(int), typeof(ProductsListView), 12, BindingMode.TwoWay);
+		public static readonly BindableProperty PageSizeProperty = BindableProperty.Create(nameof(PageSize), typeof(int), typeof(ProductsListView), DEFAULT_PAGE_SIZE, BindingMode.TwoWay);
 		/// <summary>
 		/// The changed callback passes only the previous provider, so OnItemsProviderChanged has
 		/// the old instance to work with before the new one is used.
