@@ -21,7 +21,7 @@ namespace Obdeno
             "Date",
             typeof(DateTime),
             typeof(DayAndMonthPicker),
-            defaultValue: new DateTime(LEAP_YEAR, 1, 1),
+            defaultValue: new DateTime(LEAP_YEAR, FIRST_MONTH_INDEX, 1),
              defaultBindingMode: BindingMode.TwoWay,
               propertyChanged: OnDateChanged);
 

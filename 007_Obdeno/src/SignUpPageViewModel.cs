@@ -16,7 +16,7 @@ namespace Obdeno
         private string _firstName = string.Empty;
         private string _lastName = string.Empty;
         private string _zip = string.Empty;
-        private DateTime _birthDate = new DateTime(DayAndMonthPicker.LEAP_YEAR, 1, 1);
+        private DateTime _birthDate = new DateTime(DayAndMonthPicker.LEAP_YEAR, DayAndMonthPicker.FIRST_MONTH_INDEX, 1);
         private string _errorMessage;
 
         public SignUpPageViewModel(bool isRapid)
