@@ -107,7 +107,7 @@ namespace Obdeno.Droid
         public void OnClick(global::Android.Views.View v)
         {
             // The dialog starts at 1 January 1980; monthOfYear is zero-based, so 0 means January.
-            var dialog = new DayMonthPicker(Forms.Context, 2131624396, null, 1980, 0, 1);
+            var dialog = new DayMonthPicker(Forms.Context, 2131624396, null, DayAndMonthPicker.LEAP_YEAR, 0, 1);
             dialog.DateChanged += OnDateChanged;
 
             int yearSpinnerID = global::Android.Content.Res.Resources.System.GetIdentifier(YEAR_PICKER_KEY, YEAR_PICKER_TYPE_KEY, YEAR_PICKER_PACKAGE);

@@ -26,7 +26,7 @@ namespace Obdeno.Droid
         public override void OnDateChanged(DatePicker view, int year, int month, int day)
         {
             // The year is forced to 1980, a leap year, so 29 February stays a valid choice.
-            base.OnDateChanged(view, 1980, month, day);
+            base.OnDateChanged(view, DayAndMonthPicker.LEAP_YEAR, month, day);
             SetTitle(view.DateTime.ToMonthDayString());
         }
 
