@@ -311,7 +311,7 @@ namespace Obdeno
 
         bool AccountExists(ApiException apiException)
         {
-            return apiException.Message == "User with supplied e-mail already exists" || apiException.Code == 831;
+            return apiException.Message == ApiConstants.USER_WITH_SUPLIED_EMAIL_EXIST_MESSAGE || apiException.Code == ApiConstants.USER_WITH_SUPLIED_EMAIL_EXIST_CODE;
         }
 
         public void SetBusy(bool isBusy)

@@ -791,8 +791,8 @@ namespace Obdeno
         private static bool UseLocalAuthentication => AppContainer.Resolve<IPreferences>().GetBool("USE_LOCAL_AUTHENTICATION_KEY");
 
         private static bool AccountExists(ApiException apiException)
-            => apiException.Message == "User with supplied e-mail already exists" ||
-            apiException.Code == 831;
+            => apiException.Message == ApiConstants.USER_WITH_SUPLIED_EMAIL_EXIST_MESSAGE ||
+            apiException.Code == ApiConstants.USER_WITH_SUPLIED_EMAIL_EXIST_CODE;
 
         private static async Task LogoutUser()
         {
