@@ -113,7 +113,7 @@ namespace Obdeno
             SetAdditionalButton(AdditionalButtonPosition.Right, CreateButton(Images.SEARCH_BUTTON_STATE, () =>
             {
                 AdobeAnalyticsEventTracker.Tracker.OnSearchTapped(context);
-                return App.CurrentApp.PushPageAsync(new SearchPage((string)null), true, false);
+                return App.CurrentApp.PushPageAsync(new SearchPage(null), true, false);
             }));
         }
 

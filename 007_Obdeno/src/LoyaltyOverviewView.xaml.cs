@@ -98,9 +98,7 @@ namespace Obdeno
             {
                 int earnedPoints = int.Parse(viewModel.EarnedPoints);
                 // 200 points make one reward. For example, 150 points give 0.75, a 270 degree arc.
-                float progress = (float) earnedPoints / 200f;
-
-                return progress;
+                return earnedPoints / 200f;
             }
 
             return 0;
@@ -108,17 +106,14 @@ namespace Obdeno
 
         float GetProgressTowardNextLevel()
         {
-            int level = (int) viewModel.CurrentLevelIndex;
+            int level = viewModel.CurrentLevelIndex;
 
             // Only level indexes 0 and 1 show progress. Any other level gets an empty ring. Each
             // tier step is 500, so a transaction amount of 250 gives 0.5, a 180 degree arc.
             if (viewModel.TransactionAmount > 0 && level < 2) {
-                float transactionAmount = (float) viewModel.TransactionAmount;
                 float amount = 500;
 
-                float progress = transactionAmount / amount;
-
-                return progress;
+                return viewModel.TransactionAmount / amount;
             }
 
             return 0;
