@@ -309,7 +309,7 @@ namespace ObdenoServer
                 }
                 var item = new JsonObject
                 {
-                    ["Sku"] = CatalogEndpoints.SkuJson(product, (JsonObject)sku),
+                    ["Sku"] = CatalogEndpoints.SkuJson(product, sku),
                     ["Qty"] = (int)line["Qty"],
                     ["IsGift"] = (bool)line["IsGift"],
                     ["PickupStoreAddressLine3"] = store == null ? null : $"{store["City"]}, {store["State"]} {store["PostalCode"]}",

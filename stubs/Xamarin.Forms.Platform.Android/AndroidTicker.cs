@@ -16,7 +16,7 @@ namespace Xamarin.Forms.Platform.Android
 		protected override void EnableTimer ()
 		{
 			stopwatch.Restart ();
-			timer = new Timer (_ => handler.Post (() => SendSignals ((long) stopwatch.ElapsedMilliseconds)), null, 0, 16);
+			timer = new Timer (_ => handler.Post (() => SendSignals (stopwatch.ElapsedMilliseconds)), null, 0, 16);
 		}
 
 		protected override void DisableTimer ()
