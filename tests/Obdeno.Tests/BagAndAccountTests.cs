@@ -82,7 +82,7 @@ namespace Obdeno.Tests
             ResetJane();
             await SignIn(Jane, JanePassword);
             // The search button opens an empty search page; the user types and submits.
-            var search = (SearchPage)await TestApp.Do(() => App.CurrentApp.PushPageAsync(new SearchPage((string)null), true, false));
+            var search = (SearchPage)await TestApp.Do(() => App.CurrentApp.PushPageAsync(new SearchPage(null), true, false));
             await Set(() => search.ViewModel.Criteria = "dress");
             await TestApp.Tap(search.ViewModel.SearchCommand);
             var listed = TestApp.Read(() => Find<ProductsListView>(search).Items.Single(p => p.Code == "W2001"));
