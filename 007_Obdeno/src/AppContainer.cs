@@ -53,7 +53,7 @@ namespace Obdeno
             builder.RegisterType<ActionSheetService>().As<IActionSheetService>().SingleInstance();
             builder.RegisterType<DialogService>().As<IDialogService>().SingleInstance();
 
-            builder.RegisterType<AkavancheLocalCache>().As<ILocalCache>().SingleInstance();
+            builder.RegisterType<AkavacheLocalCache>().As<ILocalCache>().SingleInstance();
             builder.RegisterType<AkavacheSecureCache>().As<ISecureCache>().SingleInstance();
             builder.RegisterType<AkavacheUserCache>().As<IUserCache>().SingleInstance();
             // The only per-dependency registration: each consumer gets its own queue, while

@@ -11,7 +11,7 @@ namespace Obdeno
     /// The app's local cache for data, images and downloads, kept in Akavache's LocalMachine
     /// store.
     /// </summary>
-    public class AkavancheLocalCache : ILocalCache
+    public class AkavacheLocalCache : ILocalCache
     {
         IBlobCache Cache => BlobCache.LocalMachine;
 
