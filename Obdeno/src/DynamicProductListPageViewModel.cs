@@ -117,34 +117,12 @@ namespace Obdeno
 
         private async void OnWishlistProductAdded(object sender, WishlistItemDto item)
         {
-            // The lock keeps the wishlist refresh from running while the product list is being
-            // changed elsewhere.
-            try
-            {
-                await PerformProductsActionWithAsyncLock(async () =>
-                {
-                    await CheckViewModelsAgainstWishlist(Products);
-                });
-            }
-            catch (Exception exception)
-            {
-                App.HandleLocalizedException("UnableToLoadPageContent", exception);
-            }
+            await RecheckProductsAgainstWishlist();
         }
 
         private async void OnWishlistProductRemoved(object sender, WishlistItemDto item)
         {
-            try
-            {
-                await PerformProductsActionWithAsyncLock(async () =>
-                {
-                    await CheckViewModelsAgainstWishlist(Products);
-                });
-            }
-            catch (Exception exception)
-            {
-                App.HandleLocalizedException("UnableToLoadPageContent", exception);
-            }
+            await RecheckProductsAgainstWishlist();
         }
 
 		protected void ReloadProducts()
@@ -203,6 +181,13 @@ namespace Obdeno
 
 		private async void OnLoggedIn(object sender, AuthEventArgs e)
         {
+            await RecheckProductsAgainstWishlist();
+        }
+
+        private async Task RecheckProductsAgainstWishlist()
+        {
+            // The lock keeps the wishlist refresh from running while the product list is being
+            // changed elsewhere.
             try
             {
                 await PerformProductsActionWithAsyncLock(async () =>
