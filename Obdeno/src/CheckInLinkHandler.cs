@@ -128,22 +128,19 @@ namespace Obdeno
                 checkInInfo.CheckInList.QRCodes = new List<CheckInLink>();
             }
 
-            if (checkInInfo.CheckInList != null)
-            {
-                var checkInDuplicate = checkInInfo.CheckInList.QRCodes
-                                                .FirstOrDefault(x => x.Promotion == link.Promotion &&
-                                                       DateTime.Now < DateTime.Parse(x.ScanDate).AddDays(x.Days_Before));
+            var checkInDuplicate = checkInInfo.CheckInList.QRCodes
+                                            .FirstOrDefault(x => x.Promotion == link.Promotion &&
+                                                   DateTime.Now < DateTime.Parse(x.ScanDate).AddDays(x.Days_Before));
 
-                if (checkInDuplicate == null)
-                {
-                    checkInInfo.CheckInList.QRCodes.Add(link);
-                    await LinkApi.AddCheckIn(checkInInfo);
-                    await DisplayDialog("QRCodePointsAdded");
-                }
-                else
-                {
-                    await DisplayDialog("QRCodeAlreadyScannedBefore");
-                }
+            if (checkInDuplicate == null)
+            {
+                checkInInfo.CheckInList.QRCodes.Add(link);
+                await LinkApi.AddCheckIn(checkInInfo);
+                await DisplayDialog("QRCodePointsAdded");
+            }
+            else
+            {
+                await DisplayDialog("QRCodeAlreadyScannedBefore");
             }
         }
 
