@@ -168,7 +168,7 @@ namespace Obdeno
                 await taskSemaphore.WaitAsync();
                 try
                 {
-                    if (!taskCanceled && !modalDismissed)
+                    if (!modalDismissed)
                     {
                         modalDismissed = true;
                         await App.CurrentApp.PopModalAsync(false);
