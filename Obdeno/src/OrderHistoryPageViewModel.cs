@@ -179,17 +179,17 @@ namespace Obdeno
         {
             IsBusy = true;
             // The email is fetched once and cached for later reloads by this instance.
-            try
+            if (string.IsNullOrEmpty(authenticatedEmail))
             {
-                if (string.IsNullOrEmpty(authenticatedEmail))
+                try
                 {
                     authenticatedEmail = await AppContainer.Resolve<UserManager>().GetAuthenticatedUserEmail();
                 }
-            }
-            catch (Exception exception)
-            {
-                HandleLoadOrdersException(exception);
-                return;
+                catch (Exception exception)
+                {
+                    HandleLoadOrdersException(exception);
+                    return;
+                }
             }
             OrderManager.GetOrders(authenticatedEmail).Subscribe(delegate (IEnumerable<Order> orders)
             {
