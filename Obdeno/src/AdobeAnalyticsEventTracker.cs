@@ -791,16 +791,8 @@ namespace Obdeno
             }, EVENT_PLP_REFINEMENT_APPLIED);
         }
 
-        /// <summary>
-        /// Sends an action and then a state with the same name, both counting a product view. After
-        /// this, the previous page name is that same name, and the state call reports it as its own
-        /// predecessor.
-        /// </summary>
         public void ProductDetailScreenOpened(string productCode, string productName)
         {
-            TrackAction(String.Format(STATE_PRODUCT_DETAIL_SCREEN_OPENED_FORMAT, ProductDetailContextPath, productCode, productName), null,
-                EVENT_PRODUCT_VIEWS);
-
             TrackState(String.Format(STATE_PRODUCT_DETAIL_SCREEN_OPENED_FORMAT, ProductDetailContextPath, productCode, productName), null,
                 EVENT_PRODUCT_VIEWS);
         }

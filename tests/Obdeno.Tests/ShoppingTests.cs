@@ -130,8 +130,10 @@ namespace Obdeno.Tests
         public async Task ProductPageChoosesColourAndSizeShowsRelatedProductsAndShares()
         {
             await TestApp.AtHome();
+            var views = ProductViews();
             var page = (ProductPage)await OpenAppLink("selratra-app://shop/product/W1002");
             var product = page.ViewModel;
+            Assert.Equal(views + 1, ProductViews());
             Assert.Contains("$59.00", Launcher.Texts(page));
             Assert.Contains("$39.50", Launcher.Texts(page));
             Assert.Equal(new[] { "Ribbed Tank Top", "Satin Slip Dress" }, TestApp.Read(() => product.RelatedProducts.Select(p => p.Name).ToList()));
@@ -432,6 +434,9 @@ namespace Obdeno.Tests
 
         /// <summary>The names of the products the page's list shows.</summary>
         static string[] Shown(PageBase page) => TestApp.Read(() => Find<ProductsListView>(page).Items.Select(p => p.Name).ToArray());
+
+        /// <summary>The product views the app's analytics have counted so far.</summary>
+        static int ProductViews() => TestApp.Resolve<ILogging>().ReadLogFile().Split("g.product.views=1").Length - 1;
 
         /// <summary>The text of the last share sheet the app opened.</summary>
         static string SharedText()
