@@ -80,7 +80,7 @@ namespace Obdeno
             var webPath = GetWebShareUrl(sharePath);
             var redirectPath = WebUtility.UrlEncode(string.Format("{0}cmp=referrer_appmobilepdp_{1}_{2}_share&utm_source=appmobilepdp&utm_campaign={3}&utm_content=share", webPath, code, customerId, code));
 
-			return redirectPath;
+			return string.Format("https://{0}.onelink.me/{1}?af_dp={2}&af_web_dp={3}", oneLinkSubdomain, oneLinkAppId, oneLinkSchemePrefix, redirectPath);
         }
 
         static string GetWebShareUrl(string pathPart)

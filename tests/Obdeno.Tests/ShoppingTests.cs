@@ -149,6 +149,7 @@ namespace Obdeno.Tests
             Assert.Contains(product.Images, image => image.Contains("W1002-NVY"));
 
             await TestApp.Do(() => product.ShareProduct());
+            Assert.Contains(" https://selratra.onelink.me/", SharedText());
             Assert.Contains("view%2Fw1002%3Fcolor%3DNavy", SharedText());
 
             await OpenAppLink("selratra-app://shop/product/X9999");
