@@ -88,16 +88,14 @@ namespace Obdeno
 
                 MixpanelEventTracker.Tracker.LanguageSelectionChanged(language.Id, new Dictionary<string, string>());
                 MessagingCenter.Send(Application.Current, "LANGUAGE_CHANGED");
+                await PopModalAsync();
             }
             else
             {
-                // The region page is popped before the language page is shown. The pop below then
-                // removes the language page's caller stack level.
+                // The region page is popped before the language page is shown, which pops itself.
                 await PopModalAsync();
                 await SelectLanguage(region, isFirstRun);
             }
-
-            await PopModalAsync();
 
             if (isFirstRun)
             {
@@ -302,7 +300,7 @@ namespace Obdeno
                     user = await UserMgr.RegisterUser(user);
 
                     // Pops the create-password page whether or not registration returned a user.
-                    // Exceptions skip this pop.
+                    // If registration throws, the catch below pops it.
                     await PopModalAsync();
 
                     if(user != null)
@@ -324,6 +322,11 @@ namespace Obdeno
                 catch (Exception e)
                 {
                     App.HandleException("Error registering user from Loyalty Data: " + e.Message, e);
+                    // Still shown when the registration itself threw, before the pop above.
+                    if (createPasswordPage.ParentNavigationPage == RootPage.CurrentModal)
+                    {
+                        await PopModalAsync();
+                    }
 
                     return null;
                 }

@@ -202,6 +202,43 @@ namespace Obdeno.Tests
         }
 
         [Fact]
+        public async Task LoyaltyMemberWithoutAnAccountChoosesAPasswordAndIsSignedIn()
+        {
+            const string shopper = "store.shopper@example.com";
+            await TestApp.AtHome();
+            async Task<CreatePasswordPage> ChoosePassword()
+            {
+                var preLogIn = await OpenPreLogIn();
+                await Set(() => preLogIn.ViewModel.Email = shopper);
+                var create = (CreatePasswordPage)await TestApp.Tap(preLogIn.ViewModel.ContinueCommand);
+                await Set(() => create.ViewModel.Password = create.ViewModel.ConfirmPassword = "Secret12");
+                return create;
+            }
+
+            // Offline, the account can't be created: the error shows and the page closes.
+            var page = await ChoosePassword();
+            Android.Net.ConnectivityManager.PhoneConnected = false;
+            try
+            {
+                Assert.IsNotType<CreatePasswordPage>(await TestApp.Tap(page.ViewModel.CreatePasswordCommand));
+                Assert.Contains(Launcher.Texts(PageFlowManager.RootPage), t => t.StartsWith("Error registering user from Loyalty Data"));
+            }
+            finally
+            {
+                Android.Net.ConnectivityManager.PhoneConnected = true;
+            }
+            Assert.False(await LoggedIn());
+
+            page = await ChoosePassword();
+            await TestApp.Tap(page.ViewModel.CreatePasswordCommand);
+            Assert.True(await LoggedIn());
+            lock (Server.Sync)
+            {
+                Assert.Equal("Sam", (string)Server.Accounts[shopper]["FirstName"]);
+            }
+        }
+
+        [Fact]
         public async Task ResetPasswordOfAKnownEmailShowsTheSuccessPage()
         {
             await TestApp.AtHome();
