@@ -65,8 +65,9 @@ namespace Obdeno
             }
             var details = await OrderManager.GetOrderDetails(order.CustomerOrderNumber);
             if (details == null) {
-                // If the details are null, the order is not counted as loaded, so
-                // IsAllOrdersLoaded stays false.
+                // An order whose details are null is still counted as loaded, so IsAllOrdersLoaded
+                // turns true once every order has been read.
+                loadedOrdersCount++;
                 return null;
             }
 
@@ -94,7 +95,7 @@ namespace Obdeno
 
         public bool IsAllOrdersLoaded()
         {
-            // True once every order counted by SetOrders has returned details. An empty or null
+            // True once every order counted by SetOrders has been read. An empty or null
             // set is complete right away.
             return totalOrdersCount == loadedOrdersCount;
         }
