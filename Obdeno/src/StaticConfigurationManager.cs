@@ -515,12 +515,11 @@ namespace Obdeno
 		}
 
 		/// <summary>
-		/// Banners with no language attribute have a null Language and throw here when the list is
-		/// filtered.
+		/// Banners with no language attribute have a null Language and are left out.
 		/// </summary>
 		public IEnumerable<BannerItem> GetBannerItems()
 		{
-			return (staticConfiguration.BannerItems ?? new List<BannerItem>()).Where(bi => bi.Language.Equals(Language));
+			return (staticConfiguration.BannerItems ?? new List<BannerItem>()).Where(bi => string.Equals(bi.Language, Language));
 		}
 
 		/// <summary>
