@@ -65,7 +65,7 @@ namespace Obdeno
 		/// <returns>Made public so it can be used by converters.</returns>
 		public static InputType GetInputType(BindableObject bindable) => (InputType)bindable.GetValue(InputTypeProperty);
 
-		public static void SetInputType(BindableObject bindable, bool inputType) => bindable.SetValue(InputTypeProperty, inputType);
+		public static void SetInputType(BindableObject bindable, InputType inputType) => bindable.SetValue(InputTypeProperty, inputType);
 
 		#endregion
 
